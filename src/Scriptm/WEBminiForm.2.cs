@@ -1,0 +1,388 @@
+namespace Scriptm
+{
+    using App;
+    using ComponentFactory.Krypton.Toolkit;
+    using Microsoft.WindowsAPICodePack.Taskbar;
+    using Scriptm.Properties;
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Text;
+    using System.Text.RegularExpressions;
+    using System.Windows.Forms;
+    using VXNFramework.Animation;
+    using VXNFramework.Apps;
+    using VXNFramework.Async;
+
+    public partial class WEBminiForm : KryptonForm
+    {
+        private void StartIntroAnimation(object sender, EventArgs e)
+        {
+            AnimationState state = new AnimationState();
+            state.owner = this;
+            state.storyBoard = new VXNStoryBoard();
+            VXNStoryBoard storyBoard = state.storyBoard;
+            // One shared interval separates each reveal step. Elements appear from the data panel
+            // up to the title, after an initial delay.
+            int num = EmbeddedData.GetInt(34);
+            storyBoard.AddInterval(EmbeddedData.GetInt(35));
+            storyBoard.Add(new Action(state.FinishShowDataPanel));
+            storyBoard.AddInterval(num);
+            storyBoard.Add(new Action(state.FinishShowThirdButton));
+            storyBoard.AddInterval(num);
+            storyBoard.Add(new Action(state.FinishShowSecondButton));
+            storyBoard.AddInterval(num);
+            storyBoard.Add(new Action(state.FinishShowFirstButton));
+            storyBoard.AddInterval(num);
+            storyBoard.Add(new Action(state.FinishShowTitleLabel));
+            storyBoard.AddInterval(num);
+            storyBoard.Add(new Action(state.ShowBackDiameterThenCallback));
+            storyBoard.PlayWithDispose();
+            // Menu setup runs in the background while the storyboard plays.
+            VXNAsync.AsyncExecuter(new Action(this.InitializeMenu));
+        }
+
+        private void OnFormShown(object sender, EventArgs e) => this.ApplyOptionsAndBeautify();
+
+        private void OnMenuToggleClick(object sender, EventArgs e)
+        {
+            // This handler only hides the menu; showing it is handled elsewhere.
+            if (this.slideMenu.VisibleMenu)
+            {
+                this.slideMenu.HideMenu2();
+            }
+        }
+
+        private void OnFileDragDrop2(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                this.ProcessDroppedPaths((string[]) e.Data.GetData(DataFormats.FileDrop));
+            }
+        }
+
+        private void OnFileDragOver2(object sender, DragEventArgs e)
+        {
+            // Every drag is accepted. Filtering for file drops happens in the drop handler.
+            e.Effect = DragDropEffects.All;
+        }
+
+        private void ResetProcessingUi()
+        {
+            try
+            {
+                this.pieGraph.LoadingAnimationAbort();
+                VXNAsync.Invoker(this, new Action(this.ShowContentPage));
+                this.SetTaskProgressState(TaskbarProgressBarState.Indeterminate);
+                this.cancelButton.EnabledButton = false;
+                this.firstButton.EnabledButton = false;
+                this.imageButtonToggle.EnabledButton = false;
+                // The flag is cleared before the worker starts, so an abort from the previous run
+                // cannot skip rows in this one.
+                this.isAborted = false;
+                this.ReportCurrentFile(ResourceLoader.LookupString(29277));
+                VXNAsync.AsyncExecuter(new Action(this.ProcessDataGridRows));
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void ProcessFileRow(string FilePath, int Index)
+        {
+            // The abort flag is checked only once, before a row starts. A row already being
+            // compressed always runs to its end.
+            if (this.isAborted)
+            {
+                this.dataGrid.Rows[Index].Cells[4].Value = Message.Description();
+                return;
+            }
+            try
+            {
+                this.dataGrid.Rows[Index].Cells[4].Value = Message.Prompt();
+                string content = File.ReadAllText(FilePath, Encoding.UTF8);
+                // Cell 1 holds the extension set in ScanPath: uppercased and without its dot. Any
+                // value that does not match the JavaScript string goes down the CSS branch.
+                bool isJavaScript = this.dataGrid.Rows[Index].Cells[1].Value.Equals(ResourceLoader.LookupString(29219));
+                string str2 = "";
+                if (isJavaScript)
+                {
+                    // Options are copied from Config on every file because the compressor
+                    // instances are shared. Settings changed between runs therefore apply to the
+                    // next file.
+                    this.javaScriptCompressor.ObfuscateJavascript = Config.Instance.ObfuscateJavascript;
+                    this.javaScriptCompressor.PreserveAllSemicolons = Config.Instance.PreserveAllSemicolons;
+                    this.javaScriptCompressor.DisableOptimizations = Config.Instance.DisableOptimizations;
+                    str2 = this.javaScriptCompressor.Compress(content);
+                }
+                else
+                {
+                    this.cssCompressor.RemoveComments = Config.Instance.RemoveComments;
+                    str2 = this.cssCompressor.Compress(content);
+                }
+                string outputPath;
+                if (Config.Instance.Overwrite)
+                {
+                    // Overwrite replaces the source in place. A second run on the same row then
+                    // compresses already-minified text.
+                    outputPath = FilePath;
+                }
+                else
+                {
+                    // Writes a sibling file with a suffix placed before the extension. With
+                    // LoadMiniFile off, IsMiniFile filters such names out of later scans, so
+                    // outputs are not queued as inputs.
+                    object[] parts = new object[] { Path.GetDirectoryName(FilePath), Path.DirectorySeparatorChar, Path.GetFileNameWithoutExtension(FilePath), ResourceLoader.LookupString(29239), Path.GetExtension(FilePath) };
+                    outputPath = string.Concat(parts);
+                }
+                File.WriteAllText(outputPath, str2, Encoding.UTF8);
+                // The size is read back from disk after writing, not taken from the string length,
+                // so it counts the UTF-8 bytes actually stored.
+                long newLength = new FileInfo(outputPath).Length;
+                // Cell 2 holds the length captured at scan time. In overwrite mode the file has
+                // just been replaced, so this cell is the only remaining record of the original
+                // size.
+                long originalLength = (long) this.dataGrid.Rows[Index].Cells[2].Value;
+                // Ratio of the saved size to the size recorded when the row was added, scaled by
+                // an embedded constant, so smaller values mean stronger compression. This is
+                // floating-point division, so a zero-byte source file gives Infinity or NaN here
+                // instead of throwing.
+                double num = ((double) newLength) / ((double) originalLength) * EmbeddedData.GetDouble(0);
+                this.dataGrid.Rows[Index].Cells[3].Value = newLength;
+                this.dataGrid.Rows[Index].Cells[4].Value = num.ToString(ResourceLoader.LookupString(29232)) + ResourceLoader.LookupString(29241);
+            }
+            catch (Exception)
+            {
+                this.dataGrid.Rows[Index].Cells[4].Value = Message.Title();
+            }
+        }
+
+        private void ProcessDroppedPaths(string[] Paths)
+        {
+            DroppedPathsContext context = new DroppedPathsContext();
+            context.Items = Paths;
+            context.Form = this;
+            this.progressPanel.Visible = false;
+            VXNAsync.AsyncExecuter(new Action(context.RunLoad));
+        }
+
+        private void ScanPath(string Path)
+        {
+            PathContext m = new PathContext {
+                Path = Path,
+                Form = this
+            };
+            if (Directory.Exists(m.Path))
+            {
+                string[] directories = Directory.GetDirectories(m.Path);
+                int index = 0;
+                while (index < directories.Length)
+                {
+                    string text1 = directories[index];
+                    // Subdirectories are walked before the files of the same folder, and every
+                    // entry goes back through ScanPath. Recursion has no depth limit, and
+                    // exceptions from listing a directory are not caught here.
+                    this.ScanPath(text1);
+                    index++;
+                }
+                string[] strArray = Directory.GetFiles(m.Path);
+                int num = 0;
+                while (num < strArray.Length)
+                {
+                    string text2 = strArray[num];
+                    this.ScanPath(text2);
+                    num++;
+                }
+                return;
+            }
+            // Paths that are neither a directory nor an existing file are dropped silently.
+            if (!File.Exists(m.Path) || this.IsMiniFile(m.Path))
+            {
+                return;
+            }
+            EntryKind kind = new EntryKind();
+            kind.Kind = System.IO.Path.GetExtension(m.Path);
+            if (!this.IsSupportedExtension(kind.Kind))
+            {
+                return;
+            }
+            // Substring(1) strips the leading dot that GetExtension returns.
+            kind.Kind = kind.Kind.Substring(1).ToUpper();
+            FileInfo info = new FileInfo(m.Path);
+            // pendingItems prevents the same path from being listed twice across drops. The path
+            // is recorded even when no row could be added because the window handle did not exist
+            // yet.
+            if (!this.pendingItems.Contains(m.Path))
+            {
+                if (this.IsHandleCreated)
+                {
+                    FileEntry o = new FileEntry {
+                        Source = kind,
+                        Context = m,
+                        Name = System.IO.Path.GetFileName(m.Path),
+                        Size = info.Length
+                    };
+                    // Invoke blocks the scanning worker until the UI thread has appended the row.
+                    this.Invoke(new MethodInvoker(o.AppendRow));
+                }
+                this.pendingItems.Add(m.Path);
+            }
+        }
+
+        private void ShowStatusMessage(string Text)
+        {
+            if (this.IsHandleCreated)
+            {
+                StatusContext context = new StatusContext();
+                context.Text = Text;
+                context.Form = this;
+                this.Invoke(new MethodInvoker(context.ApplyRowCount));
+            }
+        }
+
+        private bool IsSupportedExtension(string Extension)
+        {
+            // Matching ignores case, so upper-case extensions are accepted too.
+            return Regex.IsMatch(Extension, ResourceLoader.LookupString(29197), RegexOptions.IgnoreCase);
+        }
+
+        private bool IsMiniFile(string Path)
+        {
+            if (!Config.Instance.LoadMiniFile)
+            {
+                // With LoadMiniFile on, no path is treated as an already-minified file.
+                return Regex.IsMatch(Path, ResourceLoader.LookupString(29214), RegexOptions.IgnoreCase);
+            }
+            return false;
+        }
+
+        private void ReportCurrentFile(string Title)
+        {
+            LabelTextSetter setter = new LabelTextSetter();
+            setter.Text = Title;
+            setter.Form = this;
+            VXNAsync.Invoker(this, new Action(setter.ApplyLabelText));
+        }
+
+        private void SaveSettings()
+        {
+            VXNConfigManagerLegacy.SaveBIN(Config.Instance);
+        }
+
+        private void OnFormClosedSaveState(object sender, FormClosedEventArgs e)
+        {
+            List<string> list2 = Config.Instance.LatestPathList;
+            // The list is always cleared, so with LatestPath off an empty list is saved.
+            list2.Clear();
+            if (Config.Instance.LatestPath)
+            {
+                foreach (DataGridViewRow row in this.dataGrid.Rows)
+                {
+                    // Cell 5 holds the full path of each row.
+                    string objA = (string) row.Cells[5].Value;
+                    Config.Instance.LatestPathList.Add(objA);
+                }
+            }
+            // Window geometry is stored before SaveSettings so it is persisted in the same write.
+            Config.Instance.WindowsPositionX = base.Left;
+            Config.Instance.WindowsPositionY = base.Top;
+            Config.Instance.WindowsSizeHeight = base.Height;
+            Config.Instance.WindowsSizeWidth = base.Width;
+            this.SaveSettings();
+        }
+
+        private void FocusInputPanel(object sender, EventArgs e)
+        {
+            bool isMenuShown = this.slideMenu.IsMenuShown;
+            if (isMenuShown)
+            {
+                if (!this.inputPanel.Focused)
+                {
+                    this.inputPanel.Select();
+                }
+            }
+        }
+
+        private void CompressJavaScript(string Text)
+        {
+            try
+            {
+                CssCompressContext context = new CssCompressContext();
+                context.Form = this;
+                context.Text = this.javaScriptCompressor.Compress(Text);
+                VXNAsync.Invoker(this, new Action(context.ApplyReportText));
+                this.UpdateFileGridView();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void CompressCss(string Text)
+        {
+            try
+            {
+                JsCompressContext context = new JsCompressContext();
+                context.Form = this;
+                context.Text = this.cssCompressor.Compress(Text);
+                VXNAsync.Invoker(this, new Action(context.ApplySummaryText));
+                this.UpdateFileGridView();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void BeautifyJavaScript(string Text)
+        {
+            try
+            {
+                BeautifyContext context = new BeautifyContext();
+                context.Form = this;
+                // No beautifier options are passed.
+                context.Text = this.beautifier.Beautify(Text, null);
+                VXNAsync.Invoker(this, new Action(context.ApplyMultilineText));
+                this.UpdateFileGridView();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void UpdateFileGridView()
+        {
+            VXNAsync.Invoker(this, new Action(this.UpdateFileSizeLabels));
+        }
+
+        private void OnQueueFileDrop(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                this.QueueDroppedFiles((string[]) e.Data.GetData(DataFormats.FileDrop));
+            }
+        }
+
+        private void QueueDroppedFiles(string[] Files)
+        {
+            DropQueueContext context = new DropQueueContext();
+            context.Form = this;
+            if (Files.Length == 0)
+            {
+                return;
+            }
+            // Only the first dropped item is used, and it must be an existing file. Folders and
+            // extra files are ignored.
+            context.FilePath = Files[0];
+            if (!File.Exists(context.FilePath))
+            {
+                return;
+            }
+            VXNAsync.AsyncExecuter(new Action(context.LoadFile));
+        }
+
+        private void OnFileDragEnter2(object sender, DragEventArgs e)
+        {
+            e.Effect = DragDropEffects.All;
+        }
+    }
+}
