@@ -521,7 +521,7 @@ namespace Scriptm
             this.imageButtonToggle.EnabledButton = true;
             this.firstButton.EnabledButton = true;
             this.cancelButton.EnabledButton = true;
-            this.contentPage.Visible = false;
+            this.contentPage.Visible = true;
         }
 
         /// <summary>

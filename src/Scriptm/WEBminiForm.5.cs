@@ -22,12 +22,8 @@ namespace Scriptm
         /// Captures the menu items and the owning form so the styling and adding steps can run
         /// later as delegates.
         /// </summary>
-        private sealed class MenuItemHolder
+        private sealed partial class MenuItemHolder
         {
-            public VXNSlideMenuItem FirstMenuItem;
-            public VXNSlideMenuItem SecondMenuItem;
-            public WEBminiForm Owner;
-
             public void ApplyMenuStyle()
             {
                 FirstMenuItem.Text = Properties.Message.Label();

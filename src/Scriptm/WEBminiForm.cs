@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using VXNFramework.Async;
-using VXNFramework.Contents;
 using VXNFramework.Controls.FormBasis.Button;
 using VXNFramework.Controls.FormBasis.Graph;
 using VXNFramework.Controls.FormBasis.Panel;
@@ -48,6 +47,7 @@ namespace Scriptm
         private object syncLock;
         private Color activeColor;
         private Color accentColor;
+        private static Action sharedAction;
 
         private IContainer components;
         private StatusStrip statusStrip;
