@@ -13,6 +13,7 @@ namespace Scriptm
     using VXNFramework.Animation;
     using VXNFramework.Apps;
     using VXNFramework.Async;
+    using Message = Scriptm.Properties.Message;
 
     public partial class WEBminiForm : KryptonForm
     {
