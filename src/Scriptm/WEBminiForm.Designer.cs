@@ -206,7 +206,6 @@ namespace Scriptm
             // 
             // imageButtonToggle
             // 
-            this.imageButtonToggle.EnableAutoGrayScale = true;
             this.imageButtonToggle.Location = new Point(1, 0);
             this.imageButtonToggle.MouseDownStateImage = Scriptm.Properties.Resources.Picture12();
             this.imageButtonToggle.MouseDownStateImage2ND = Scriptm.Properties.Resources.Picture15();
@@ -222,7 +221,6 @@ namespace Scriptm
             // 
             // firstButton
             // 
-            this.firstButton.EnableAutoGrayScale = true;
             this.firstButton.Location = new Point(28, 0);
             this.firstButton.MouseDownStateImage = Scriptm.Properties.Resources.Picture16();
             this.firstButton.MouseNormalStateImage = Scriptm.Properties.Resources.Picture16();
@@ -235,7 +233,6 @@ namespace Scriptm
             // 
             // cancelButton
             // 
-            this.cancelButton.EnableAutoGrayScale = true;
             this.cancelButton.Location = new Point(54, 0);
             this.cancelButton.MouseDownStateImage = Scriptm.Properties.Resources.Picture6();
             this.cancelButton.MouseNormalStateImage = Scriptm.Properties.Resources.Picture4();
@@ -609,6 +606,7 @@ namespace Scriptm
             // 
             // statusStrip
             // 
+            this.statusStrip.AutoSize = false;
             this.statusStrip.Items.AddRange(new ToolStripItem[] {
             this.statusLabel});
             this.statusStrip.Location = new Point(0, 368);

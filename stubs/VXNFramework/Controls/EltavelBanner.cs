@@ -41,9 +41,6 @@ namespace VXNFramework.Controls.FormBasis.Panel
             {
                 Text = word,
                 AutoSize = true,
-                Dock = DockStyle.Left,
-                TextAlign = ContentAlignment.MiddleLeft,
-                Padding = new Padding(4, 0, 4, 0),
                 LinkColor = HighlightColor,
                 ActiveLinkColor = HighlightColor,
                 VisitedLinkColor = HighlightColor,
@@ -58,8 +55,9 @@ namespace VXNFramework.Controls.FormBasis.Panel
                 {
                 }
             };
+            int left = Controls.Count > 0 ? Controls[Controls.Count - 1].Right + 12 : 6;
             Controls.Add(link);
-            link.BringToFront();
+            link.Location = new Point(left, (Height - link.Height) / 2);
         }
     }
 }
