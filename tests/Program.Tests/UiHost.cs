@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using Scriptm;
@@ -88,12 +89,12 @@ namespace Program.Tests
             Run(() => form.Close());
         }
 
-        public static void WaitFor(Func<bool> condition, int milliseconds = 15000)
+        public static void WaitFor(Func<bool> condition, [CallerFilePath] string file = "", [CallerLineNumber] int line = 0)
         {
-            var until = DateTime.Now.AddMilliseconds(milliseconds);
+            var until = DateTime.Now.AddSeconds(15);
             while (!Run(condition))
             {
-                Assert.True(DateTime.Now < until, "timed out waiting");
+                Assert.True(DateTime.Now < until, "timed out waiting at " + Path.GetFileName(file) + ":" + line);
                 Thread.Sleep(20);
             }
         }
