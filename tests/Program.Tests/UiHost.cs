@@ -50,10 +50,7 @@ namespace Program.Tests
                 {
                     Application.Run();
                 }
-                if (form != null)
-                {
-                    Application.Run((Form)created);
-                }
+                Application.Run((Form)created);
             });
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
