@@ -18,7 +18,7 @@ namespace Program.Tests
     /// </summary>
     internal static class UiHost
     {
-        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private static Control marshal;
 
         public static T Run<T>(Func<T> func)
@@ -103,9 +103,8 @@ namespace Program.Tests
 
         public static object Call(object owner, string method, params object[] args)
         {
-            var type = owner as Type ?? owner.GetType();
-            var info = type.GetMethods(Members).First(m => m.Name == method && m.GetParameters().Length == args.Length);
-            return info.Invoke(owner is Type ? null : owner, args);
+            var info = owner.GetType().GetMethods(Members).First(m => m.Name == method && m.GetParameters().Length == args.Length);
+            return info.Invoke(owner, args);
         }
 
         /// <summary>Raises a control's event the way a user's action does (OnClick, OnDragDrop, ...).</summary>
