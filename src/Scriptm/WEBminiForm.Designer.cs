@@ -446,7 +446,7 @@ namespace Scriptm
             // 
             // buttonPrimary
             // 
-            this.buttonPrimary.Font = new Font("Segoe UI", 18F);
+            this.buttonPrimary.Font = new Font("Segoe UI", 9F);
             this.buttonPrimary.Location = new Point(6, 31);
             this.buttonPrimary.Name = "buttonPrimary";
             this.buttonPrimary.Size = new Size(70, 25);
@@ -461,7 +461,7 @@ namespace Scriptm
             this.firstSizeLabel.Name = "firstSizeLabel";
             this.firstSizeLabel.Size = new Size(120, 25);
             this.firstSizeLabel.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
-            this.firstSizeLabel.StateCommon.ShortText.Font = new Font("Segoe UI", 18F);
+            this.firstSizeLabel.StateCommon.ShortText.Font = new Font("Segoe UI", 9F);
             this.firstSizeLabel.TabIndex = 1;
             this.firstSizeLabel.TextAlign = ContentAlignment.MiddleRight;
             // 
@@ -516,7 +516,7 @@ namespace Scriptm
             // radioButtonTertiary
             // 
             this.radioButtonTertiary.Checked = true;
-            this.radioButtonTertiary.Font = new Font("Segoe UI", 18F);
+            this.radioButtonTertiary.Font = new Font("Segoe UI", 9F);
             this.radioButtonTertiary.Location = new Point(6, 5);
             this.radioButtonTertiary.Name = "radioButtonTertiary";
             this.radioButtonTertiary.Size = new Size(110, 22);
@@ -530,7 +530,7 @@ namespace Scriptm
             // 
             // radioA
             // 
-            this.radioA.Font = new Font("Segoe UI", 18F);
+            this.radioA.Font = new Font("Segoe UI", 9F);
             this.radioA.Location = new Point(120, 5);
             this.radioA.Name = "radioA";
             this.radioA.Size = new Size(115, 22);
@@ -543,7 +543,7 @@ namespace Scriptm
             // 
             // radioB
             // 
-            this.radioB.Font = new Font("Segoe UI", 18F);
+            this.radioB.Font = new Font("Segoe UI", 9F);
             this.radioB.Location = new Point(239, 5);
             this.radioB.Name = "radioB";
             this.radioB.Size = new Size(110, 22);
@@ -556,7 +556,7 @@ namespace Scriptm
             // 
             // actionButton
             // 
-            this.actionButton.Font = new Font("Segoe UI", 18F);
+            this.actionButton.Font = new Font("Segoe UI", 9F);
             this.actionButton.Location = new Point(6, 31);
             this.actionButton.Name = "actionButton";
             this.actionButton.Size = new Size(70, 25);
@@ -566,7 +566,7 @@ namespace Scriptm
             // 
             // buttonSecondary
             // 
-            this.buttonSecondary.Font = new Font("Segoe UI", 18F);
+            this.buttonSecondary.Font = new Font("Segoe UI", 9F);
             this.buttonSecondary.Location = new Point(80, 31);
             this.buttonSecondary.Name = "buttonSecondary";
             this.buttonSecondary.Size = new Size(70, 25);
@@ -576,7 +576,7 @@ namespace Scriptm
             // 
             // buttonTertiary
             // 
-            this.buttonTertiary.Font = new Font("Segoe UI", 18F);
+            this.buttonTertiary.Font = new Font("Segoe UI", 9F);
             this.buttonTertiary.Location = new Point(154, 31);
             this.buttonTertiary.Name = "buttonTertiary";
             this.buttonTertiary.Size = new Size(70, 25);
@@ -591,7 +591,7 @@ namespace Scriptm
             this.labelSubtitle.Name = "labelSubtitle";
             this.labelSubtitle.Size = new Size(120, 25);
             this.labelSubtitle.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
-            this.labelSubtitle.StateCommon.ShortText.Font = new Font("Segoe UI", 18F);
+            this.labelSubtitle.StateCommon.ShortText.Font = new Font("Segoe UI", 9F);
             this.labelSubtitle.TabIndex = 6;
             this.labelSubtitle.TextAlign = ContentAlignment.MiddleRight;
             // 
@@ -617,7 +617,7 @@ namespace Scriptm
             // 
             // statusLabel
             // 
-            this.statusLabel.Font = new Font("Segoe UI", 18F);
+            this.statusLabel.Font = new Font("Segoe UI", 9F);
             this.statusLabel.Name = "statusLabel";
             this.statusLabel.Size = new Size(804, 17);
             this.statusLabel.Spring = true;

@@ -187,10 +187,10 @@ namespace Scriptm
             {
                 int dpi = (int)g.DpiX;
                 const float orgDPI = 96F;
-                // The ratio is (dpi + 96) / 96, so it is 2.0 at 96 DPI and 2.5 at 144 DPI. Item
-                // heights are multiplied by it and the fonts below are divided by it, so at 96 DPI
-                // menu items are twice as tall and the fonts half their designer size.
-                double ratio = (dpi + orgDPI) / orgDPI;
+                // The ratio is dpi / 96, so it is 1.0 at 96 DPI and 1.5 at 144 DPI. Item heights
+                // are multiplied by it and the fonts below are divided by it, so at 96 DPI both
+                // keep their designer size.
+                double ratio = dpi / orgDPI;
 
                 slideMenu.ItemHeight = (int)(slideMenu.ItemHeight * ratio);
 

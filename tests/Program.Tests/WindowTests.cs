@@ -32,6 +32,10 @@ namespace Program.Tests
             Assert.Same(Get<Control>(form, "slideMenu"), Get<MenuPanel>(form, "menuPanel").Parent.Parent);
             Assert.True(Get<VXNImageButton>(form, "imageButtonMenu").ToggleSecondaryImage);
             Assert.Equal(Color.FromArgb(192, 0, 0), Run(() => MenuRows(form)[0].BackColor));
+            // Menu rows grow and the fonts shrink by dpi / 96, so at 96 DPI both keep their designer size.
+            float dpi = Run(() => { using (var g = form.CreateGraphics()) return g.DpiX; });
+            Assert.Equal((int)(20 * dpi / 96), Run(() => MenuRows(form)[0].Height));
+            Assert.Equal(9 * 96 / dpi, Run(() => Get<ToolStripStatusLabel>(form, "statusLabel").Font.Size), 3);
             Close(form);
         }
 
