@@ -314,8 +314,10 @@ namespace Scriptm
                 VXNAsync.Invoker(this, new Action(context.ApplyReportText));
                 this.UpdateFileGridView();
             }
-            catch (Exception)
+            catch (Exception error)
             {
+                // A script that can't be parsed is reported, and the previous result stays.
+                VXNAsync.Invoker(this, new Action(new DropQueueContext.ErrorNotifier { Error = error }.ShowError));
             }
         }
 
@@ -345,8 +347,10 @@ namespace Scriptm
                 VXNAsync.Invoker(this, new Action(context.ApplyMultilineText));
                 this.UpdateFileGridView();
             }
-            catch (Exception)
+            catch (Exception error)
             {
+                // A script that can't be parsed is reported, and the previous result stays.
+                VXNAsync.Invoker(this, new Action(new DropQueueContext.ErrorNotifier { Error = error }.ShowError));
             }
         }
 

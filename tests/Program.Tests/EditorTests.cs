@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Navigator;
@@ -111,6 +112,12 @@ namespace Program.Tests
                 Get<KryptonTextBox>(form, "resultTextBox").Text = input;
                 Get<KryptonButton>(form, "actionButton").PerformClick();
             });
+            if (input.Length > 0)
+            {
+                // The script that can't be parsed is reported in a message box.
+                WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal));
+                Run(() => Application.OpenForms.Cast<Form>().Single(f => f.Modal).Close());
+            }
             Thread.Sleep(500);
             lock (Get<object>(form, "syncLock"))
             {
