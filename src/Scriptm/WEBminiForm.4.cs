@@ -386,6 +386,9 @@ namespace Scriptm
             var calculator = new GridTotalsCalculator();
             calculator.Form = this;
 
+            // Set when a row's step throws and ends the loop early.
+            var failed = false;
+
             // 작업이 진행중인 경우
             try
             {
@@ -462,9 +465,10 @@ namespace Scriptm
                     this.ShowStatusMessage(string.Format("{0}{1}/{2}", Scriptm.Properties.Message.Prompt(), number, count));
                 }
             }
-            // 비정상 : 무시
+            // 비정상 : 중지된 것으로 표시합니다.
             catch (Exception)
             {
+                failed = true;
             }
 
             // 윈도우 핸들이 생성된 경우
@@ -477,6 +481,16 @@ namespace Scriptm
 
             // 테스크바의 진행 상태를 정의합니다.
             this.SetTaskProgressState(TaskbarProgressBarState.NoProgress);
+
+            // A run that ended early shows the stopped state instead of totals and completion.
+            if (failed)
+            {
+                if (this.IsHandleCreated)
+                {
+                    this.Invoke(new MethodInvoker(this.ResetTitleAndButtons));
+                }
+                return;
+            }
 
             // Both sums are cleared before ComputeTotals is queued, so the totals start from zero
             // on every pass rather than adding to a previous run.
@@ -513,8 +527,8 @@ namespace Scriptm
         }
 
         /// <summary>
-        /// Runs after the row loop, including after an exception has been swallowed, so the buttons
-        /// never stay disabled on failure.
+        /// Runs after the row loop, including after an exception has ended it, so the buttons never
+        /// stay disabled on failure.
         /// </summary>
         private void EnableButtons()
         {
