@@ -176,9 +176,8 @@ namespace Scriptm
             {
                 Row.Selected = true;
                 int index = Row.Index;
-                // Scrolls so one row above the selection stays visible. Row 0 and row 1 both
-                // scroll to their own index, because the check needs index - 1 to be above zero.
-                if (index - 1 > 0)
+                // Scrolls so one row above the selection stays visible; row 0 has none above it.
+                if (index > 0)
                 {
                     index -= 1;
                 }
@@ -268,7 +267,8 @@ namespace Scriptm
                 object[] values = new object[6];
                 values[0] = Name;
                 values[1] = Size;
-                // The output size starts as an empty string until the file is processed.
+                // The status starts as an empty string; the output size stays DBNull until the
+                // file is processed.
                 values[EmbeddedData.GetInt(6)] = "";
                 values[EmbeddedData.GetInt(0)] = Context.Path;
                 values[5] = Source.Kind.Equals(ResourceLoader.LookupString(31445)) ? ResourceLoader.LookupString(29219) : ResourceLoader.LookupString(31440);
