@@ -23,53 +23,53 @@ namespace Scriptm
             this.imageButtonMenu = new VXNImageButton();
             this.slideMenu = new VXNSlideMenuPanel();
             this.panelMainContent = new KryptonPanel();
-            this.panelPlaceholder = new Panel();
+            this.toolbarPanel = new Panel();
             this.pieGraph = new VXBPieGraph();
-            this.imageButtonToggle = new VXNImageButton();
-            this.firstButton = new VXNImageButton();
-            this.cancelButton = new VXNImageButton();
+            this.runButton = new VXNImageButton();
+            this.clearButton = new VXNImageButton();
+            this.addFilesButton = new VXNImageButton();
             this.labelHint = new KryptonLabel();
             this.navigator = new KryptonNavigator();
-            this.pageFirst = new KryptonPage();
-            this.progressPanel = new KryptonPanel();
+            this.filesPage = new KryptonPage();
+            this.emptyListPanel = new KryptonPanel();
             this.bodyLabel = new KryptonLabel();
             this.dataGrid = new KryptonDataGridView();
-            this.gridColumnId = new KryptonDataGridViewTextBoxColumn();
             this.gridColumnName = new KryptonDataGridViewTextBoxColumn();
-            this.gridColumnValue = new KryptonDataGridViewTextBoxColumn();
-            this.gridColumnDate = new KryptonDataGridViewTextBoxColumn();
-            this.gridColumnNote = new KryptonDataGridViewTextBoxColumn();
-            this.gridColumnExtra = new KryptonDataGridViewTextBoxColumn();
-            this.contentPage = new KryptonPage();
+            this.gridColumnType = new KryptonDataGridViewTextBoxColumn();
+            this.gridColumnSize = new KryptonDataGridViewTextBoxColumn();
+            this.gridColumnCompressedSize = new KryptonDataGridViewTextBoxColumn();
+            this.gridColumnStatus = new KryptonDataGridViewTextBoxColumn();
+            this.gridColumnPath = new KryptonDataGridViewTextBoxColumn();
+            this.editorPage = new KryptonPage();
             this.splitContainer = new SplitContainer();
             this.panelLeft = new Panel();
             this.inputPanel = new KryptonPanel();
-            this.resultTextBox = new KryptonTextBox();
+            this.sourceTextBox = new KryptonTextBox();
             this.panelLeftTop = new Panel();
-            this.buttonPrimary = new KryptonButton();
-            this.firstSizeLabel = new KryptonLabel();
+            this.pasteButton = new KryptonButton();
+            this.sourceSizeLabel = new KryptonLabel();
             this.panelRight = new Panel();
             this.panelRightBottom = new Panel();
-            this.firstTextBox = new KryptonTextBox();
+            this.resultTextBox = new KryptonTextBox();
             this.panelRightTop = new Panel();
-            this.radioButtonTertiary = new KryptonRadioButton();
-            this.radioA = new KryptonRadioButton();
-            this.radioB = new KryptonRadioButton();
+            this.radioCompressJavaScript = new KryptonRadioButton();
+            this.radioCompressCss = new KryptonRadioButton();
+            this.radioBeautifyJavaScript = new KryptonRadioButton();
             this.actionButton = new KryptonButton();
-            this.buttonSecondary = new KryptonButton();
-            this.buttonTertiary = new KryptonButton();
-            this.labelSubtitle = new KryptonLabel();
+            this.copyButton = new KryptonButton();
+            this.saveButton = new KryptonButton();
+            this.resultSizeLabel = new KryptonLabel();
             this.panelBottom = new Panel();
             this.statusStrip = new StatusStrip();
             this.statusLabel = new ToolStripStatusLabel();
             this.dataSet = new DataSet();
             this.dataTable = new DataTable();
-            this.dataColumnId = new DataColumn();
             this.dataColumnName = new DataColumn();
-            this.dataColumnValue = new DataColumn();
-            this.dataColumnDate = new DataColumn();
-            this.dataColumnNote = new DataColumn();
-            this.dataColumnExtra = new DataColumn();
+            this.dataColumnSize = new DataColumn();
+            this.dataColumnCompressedSize = new DataColumn();
+            this.dataColumnStatus = new DataColumn();
+            this.dataColumnPath = new DataColumn();
+            this.dataColumnType = new DataColumn();
             this.openDialog = new OpenFileDialog();
             this.saveDialog = new SaveFileDialog();
             this.toolTip = new ToolTip(this.components);
@@ -77,12 +77,12 @@ namespace Scriptm
             this.panelTop.SuspendLayout();
             this.slideMenu.SuspendLayout();
             this.panelMainContent.SuspendLayout();
-            this.panelPlaceholder.SuspendLayout();
+            this.toolbarPanel.SuspendLayout();
             this.navigator.SuspendLayout();
-            this.pageFirst.SuspendLayout();
-            this.progressPanel.SuspendLayout();
+            this.filesPage.SuspendLayout();
+            this.emptyListPanel.SuspendLayout();
             ((ISupportInitialize)(this.dataGrid)).BeginInit();
-            this.contentPage.SuspendLayout();
+            this.editorPage.SuspendLayout();
             ((ISupportInitialize)(this.splitContainer)).BeginInit();
             this.splitContainer.Panel1.SuspendLayout();
             this.splitContainer.Panel2.SuspendLayout();
@@ -169,31 +169,31 @@ namespace Scriptm
             // 
             this.panelMainContent.Controls.Add(this.navigator);
             this.panelMainContent.Controls.Add(this.panelBottom);
-            this.panelMainContent.Controls.Add(this.panelPlaceholder);
+            this.panelMainContent.Controls.Add(this.toolbarPanel);
             this.panelMainContent.Controls.Add(this.statusStrip);
             this.panelMainContent.Dock = DockStyle.Fill;
             this.panelMainContent.Location = new Point(0, 0);
             this.panelMainContent.Name = "panelMainContent";
             this.panelMainContent.Size = new Size(819, 390);
             this.panelMainContent.TabIndex = 0;
-            this.panelMainContent.Click += new EventHandler(this.OnMenuToggleClick);
+            this.panelMainContent.Click += new EventHandler(this.OnContentClickHideMenu);
             // 
-            // panelPlaceholder
+            // toolbarPanel
             // 
-            this.panelPlaceholder.AllowDrop = true;
-            this.panelPlaceholder.Controls.Add(this.labelHint);
-            this.panelPlaceholder.Controls.Add(this.cancelButton);
-            this.panelPlaceholder.Controls.Add(this.firstButton);
-            this.panelPlaceholder.Controls.Add(this.imageButtonToggle);
-            this.panelPlaceholder.Controls.Add(this.pieGraph);
-            this.panelPlaceholder.Dock = DockStyle.Top;
-            this.panelPlaceholder.Location = new Point(0, 0);
-            this.panelPlaceholder.Name = "panelPlaceholder";
-            this.panelPlaceholder.Size = new Size(819, 24);
-            this.panelPlaceholder.TabIndex = 0;
-            this.panelPlaceholder.DragDrop += new DragEventHandler(this.OnFileDragDrop2);
-            this.panelPlaceholder.DragEnter += new DragEventHandler(this.OnFileDragEnter2);
-            this.panelPlaceholder.DragOver += new DragEventHandler(this.OnFileDragOver2);
+            this.toolbarPanel.AllowDrop = true;
+            this.toolbarPanel.Controls.Add(this.labelHint);
+            this.toolbarPanel.Controls.Add(this.addFilesButton);
+            this.toolbarPanel.Controls.Add(this.clearButton);
+            this.toolbarPanel.Controls.Add(this.runButton);
+            this.toolbarPanel.Controls.Add(this.pieGraph);
+            this.toolbarPanel.Dock = DockStyle.Top;
+            this.toolbarPanel.Location = new Point(0, 0);
+            this.toolbarPanel.Name = "toolbarPanel";
+            this.toolbarPanel.Size = new Size(819, 24);
+            this.toolbarPanel.TabIndex = 0;
+            this.toolbarPanel.DragDrop += new DragEventHandler(this.OnToolbarFileDrop);
+            this.toolbarPanel.DragEnter += new DragEventHandler(this.OnDragEnterAll);
+            this.toolbarPanel.DragOver += new DragEventHandler(this.OnDragOverAll);
             // 
             // pieGraph
             // 
@@ -204,44 +204,44 @@ namespace Scriptm
             this.pieGraph.Size = new Size(18, 18);
             this.pieGraph.TabIndex = 0;
             // 
-            // imageButtonToggle
+            // runButton
             // 
-            this.imageButtonToggle.Location = new Point(1, 0);
-            this.imageButtonToggle.MouseDownStateImage = Scriptm.Properties.Resources.Picture12();
-            this.imageButtonToggle.MouseDownStateImage2ND = Scriptm.Properties.Resources.Picture15();
-            this.imageButtonToggle.MouseNormalStateImage = Scriptm.Properties.Resources.Picture10();
-            this.imageButtonToggle.MouseNormalStateImage2ND = Scriptm.Properties.Resources.Picture13();
-            this.imageButtonToggle.MouseOverStateImage = Scriptm.Properties.Resources.Picture11();
-            this.imageButtonToggle.MouseOverStateImage2ND = Scriptm.Properties.Resources.Picture14();
-            this.imageButtonToggle.Name = "imageButtonToggle";
-            this.imageButtonToggle.Size = new Size(24, 24);
-            this.imageButtonToggle.TabIndex = 1;
-            this.toolTip.SetToolTip(this.imageButtonToggle, "Run");
-            this.imageButtonToggle.Click += new EventHandler(this.OnToggleMenuClick);
+            this.runButton.Location = new Point(1, 0);
+            this.runButton.MouseDownStateImage = Scriptm.Properties.Resources.Picture12();
+            this.runButton.MouseDownStateImage2ND = Scriptm.Properties.Resources.Picture15();
+            this.runButton.MouseNormalStateImage = Scriptm.Properties.Resources.Picture10();
+            this.runButton.MouseNormalStateImage2ND = Scriptm.Properties.Resources.Picture13();
+            this.runButton.MouseOverStateImage = Scriptm.Properties.Resources.Picture11();
+            this.runButton.MouseOverStateImage2ND = Scriptm.Properties.Resources.Picture14();
+            this.runButton.Name = "runButton";
+            this.runButton.Size = new Size(24, 24);
+            this.runButton.TabIndex = 1;
+            this.toolTip.SetToolTip(this.runButton, "Run");
+            this.runButton.Click += new EventHandler(this.OnRunButtonClick);
             // 
-            // firstButton
+            // clearButton
             // 
-            this.firstButton.Location = new Point(28, 0);
-            this.firstButton.MouseDownStateImage = Scriptm.Properties.Resources.Picture16();
-            this.firstButton.MouseNormalStateImage = Scriptm.Properties.Resources.Picture16();
-            this.firstButton.MouseOverStateImage = Scriptm.Properties.Resources.Picture17();
-            this.firstButton.Name = "firstButton";
-            this.firstButton.Size = new Size(24, 24);
-            this.firstButton.TabIndex = 2;
-            this.toolTip.SetToolTip(this.firstButton, "Clear");
-            this.firstButton.Click += new EventHandler(this.UpdateSelectionView);
+            this.clearButton.Location = new Point(28, 0);
+            this.clearButton.MouseDownStateImage = Scriptm.Properties.Resources.Picture16();
+            this.clearButton.MouseNormalStateImage = Scriptm.Properties.Resources.Picture16();
+            this.clearButton.MouseOverStateImage = Scriptm.Properties.Resources.Picture17();
+            this.clearButton.Name = "clearButton";
+            this.clearButton.Size = new Size(24, 24);
+            this.clearButton.TabIndex = 2;
+            this.toolTip.SetToolTip(this.clearButton, "Clear");
+            this.clearButton.Click += new EventHandler(this.ClearClick);
             // 
-            // cancelButton
+            // addFilesButton
             // 
-            this.cancelButton.Location = new Point(54, 0);
-            this.cancelButton.MouseDownStateImage = Scriptm.Properties.Resources.Picture6();
-            this.cancelButton.MouseNormalStateImage = Scriptm.Properties.Resources.Picture4();
-            this.cancelButton.MouseOverStateImage = Scriptm.Properties.Resources.Picture5();
-            this.cancelButton.Name = "cancelButton";
-            this.cancelButton.Size = new Size(24, 24);
-            this.cancelButton.TabIndex = 3;
-            this.toolTip.SetToolTip(this.cancelButton, "Add files");
-            this.cancelButton.Click += new EventHandler(this.BrowseFile);
+            this.addFilesButton.Location = new Point(54, 0);
+            this.addFilesButton.MouseDownStateImage = Scriptm.Properties.Resources.Picture6();
+            this.addFilesButton.MouseNormalStateImage = Scriptm.Properties.Resources.Picture4();
+            this.addFilesButton.MouseOverStateImage = Scriptm.Properties.Resources.Picture5();
+            this.addFilesButton.Name = "addFilesButton";
+            this.addFilesButton.Size = new Size(24, 24);
+            this.addFilesButton.TabIndex = 3;
+            this.toolTip.SetToolTip(this.addFilesButton, "Add files");
+            this.addFilesButton.Click += new EventHandler(this.BrowseFile);
             // 
             // labelHint
             // 
@@ -259,33 +259,33 @@ namespace Scriptm
             this.navigator.Location = new Point(0, 24);
             this.navigator.Name = "navigator";
             this.navigator.Pages.AddRange(new KryptonPage[] {
-            this.pageFirst,
-            this.contentPage});
+            this.filesPage,
+            this.editorPage});
             this.navigator.SelectedIndex = 0;
             this.navigator.Size = new Size(819, 341);
             this.navigator.TabIndex = 1;
             this.navigator.SelectedPageChanged += new EventHandler(this.UpdateButtonStates);
             // 
-            // pageFirst
+            // filesPage
             // 
-            this.pageFirst.Controls.Add(this.progressPanel);
-            this.pageFirst.Controls.Add(this.dataGrid);
-            this.pageFirst.Name = "pageFirst";
-            this.pageFirst.Size = new Size(817, 315);
-            this.pageFirst.Text = "Files";
+            this.filesPage.Controls.Add(this.emptyListPanel);
+            this.filesPage.Controls.Add(this.dataGrid);
+            this.filesPage.Name = "filesPage";
+            this.filesPage.Size = new Size(817, 315);
+            this.filesPage.Text = "Files";
             // 
-            // progressPanel
+            // emptyListPanel
             // 
-            this.progressPanel.AllowDrop = true;
-            this.progressPanel.Controls.Add(this.bodyLabel);
-            this.progressPanel.Dock = DockStyle.Fill;
-            this.progressPanel.Location = new Point(0, 0);
-            this.progressPanel.Name = "progressPanel";
-            this.progressPanel.Size = new Size(817, 315);
-            this.progressPanel.TabIndex = 1;
-            this.progressPanel.DragDrop += new DragEventHandler(this.OnFileDropReceived);
-            this.progressPanel.DragEnter += new DragEventHandler(this.OnFileDragEnter2);
-            this.progressPanel.DragOver += new DragEventHandler(this.OnFileDragOver2);
+            this.emptyListPanel.AllowDrop = true;
+            this.emptyListPanel.Controls.Add(this.bodyLabel);
+            this.emptyListPanel.Dock = DockStyle.Fill;
+            this.emptyListPanel.Location = new Point(0, 0);
+            this.emptyListPanel.Name = "emptyListPanel";
+            this.emptyListPanel.Size = new Size(817, 315);
+            this.emptyListPanel.TabIndex = 1;
+            this.emptyListPanel.DragDrop += new DragEventHandler(this.OnEmptyListFileDrop);
+            this.emptyListPanel.DragEnter += new DragEventHandler(this.OnDragEnterAll);
+            this.emptyListPanel.DragOver += new DragEventHandler(this.OnDragOverAll);
             // 
             // bodyLabel
             // 
@@ -306,12 +306,12 @@ namespace Scriptm
             this.dataGrid.AllowUserToDeleteRows = false;
             this.dataGrid.AutoGenerateColumns = false;
             this.dataGrid.Columns.AddRange(new DataGridViewColumn[] {
-            this.gridColumnId,
             this.gridColumnName,
-            this.gridColumnValue,
-            this.gridColumnDate,
-            this.gridColumnNote,
-            this.gridColumnExtra});
+            this.gridColumnType,
+            this.gridColumnSize,
+            this.gridColumnCompressedSize,
+            this.gridColumnStatus,
+            this.gridColumnPath});
             this.dataGrid.DataMember = "files";
             this.dataGrid.DataSource = this.dataSet;
             this.dataGrid.Dock = DockStyle.Fill;
@@ -325,58 +325,58 @@ namespace Scriptm
             this.dataGrid.TabIndex = 0;
             this.dataGrid.CellDoubleClick += new DataGridViewCellEventHandler(this.OnGridCellDoubleClick);
             this.dataGrid.Click += new EventHandler(this.HideSlideMenu);
-            this.dataGrid.DragDrop += new DragEventHandler(this.OnFileDragDrop);
-            this.dataGrid.DragEnter += new DragEventHandler(this.OnFileDragEnter);
-            this.dataGrid.DragOver += new DragEventHandler(this.OnFileDragOver);
-            // 
-            // gridColumnId
-            // 
-            this.gridColumnId.DataPropertyName = "name";
-            this.gridColumnId.HeaderText = "Name";
-            this.gridColumnId.Name = "gridColumnId";
-            this.gridColumnId.Width = 180;
+            this.dataGrid.DragDrop += new DragEventHandler(this.OnGridFileDrop);
+            this.dataGrid.DragEnter += new DragEventHandler(this.OnDragEnterCopy);
+            this.dataGrid.DragOver += new DragEventHandler(this.OnDragOverCopy);
             // 
             // gridColumnName
             // 
-            this.gridColumnName.DataPropertyName = "type";
-            this.gridColumnName.HeaderText = "Type";
+            this.gridColumnName.DataPropertyName = "name";
+            this.gridColumnName.HeaderText = "Name";
             this.gridColumnName.Name = "gridColumnName";
-            this.gridColumnName.Width = 60;
+            this.gridColumnName.Width = 180;
             // 
-            // gridColumnValue
+            // gridColumnType
             // 
-            this.gridColumnValue.DataPropertyName = "size";
-            this.gridColumnValue.HeaderText = "Size";
-            this.gridColumnValue.Name = "gridColumnValue";
-            this.gridColumnValue.Width = 80;
+            this.gridColumnType.DataPropertyName = "type";
+            this.gridColumnType.HeaderText = "Type";
+            this.gridColumnType.Name = "gridColumnType";
+            this.gridColumnType.Width = 60;
             // 
-            // gridColumnDate
+            // gridColumnSize
             // 
-            this.gridColumnDate.DataPropertyName = "compressed";
-            this.gridColumnDate.HeaderText = "Compressed";
-            this.gridColumnDate.Name = "gridColumnDate";
-            this.gridColumnDate.Width = 90;
+            this.gridColumnSize.DataPropertyName = "size";
+            this.gridColumnSize.HeaderText = "Size";
+            this.gridColumnSize.Name = "gridColumnSize";
+            this.gridColumnSize.Width = 80;
             // 
-            // gridColumnNote
+            // gridColumnCompressedSize
             // 
-            this.gridColumnNote.DataPropertyName = "status";
-            this.gridColumnNote.HeaderText = "Status";
-            this.gridColumnNote.Name = "gridColumnNote";
-            this.gridColumnNote.Width = 90;
+            this.gridColumnCompressedSize.DataPropertyName = "compressed";
+            this.gridColumnCompressedSize.HeaderText = "Compressed";
+            this.gridColumnCompressedSize.Name = "gridColumnCompressedSize";
+            this.gridColumnCompressedSize.Width = 90;
             // 
-            // gridColumnExtra
+            // gridColumnStatus
             // 
-            this.gridColumnExtra.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.gridColumnExtra.DataPropertyName = "path";
-            this.gridColumnExtra.HeaderText = "Path";
-            this.gridColumnExtra.Name = "gridColumnExtra";
+            this.gridColumnStatus.DataPropertyName = "status";
+            this.gridColumnStatus.HeaderText = "Status";
+            this.gridColumnStatus.Name = "gridColumnStatus";
+            this.gridColumnStatus.Width = 90;
             // 
-            // contentPage
+            // gridColumnPath
             // 
-            this.contentPage.Controls.Add(this.splitContainer);
-            this.contentPage.Name = "contentPage";
-            this.contentPage.Size = new Size(817, 315);
-            this.contentPage.Text = "Editor";
+            this.gridColumnPath.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            this.gridColumnPath.DataPropertyName = "path";
+            this.gridColumnPath.HeaderText = "Path";
+            this.gridColumnPath.Name = "gridColumnPath";
+            // 
+            // editorPage
+            // 
+            this.editorPage.Controls.Add(this.splitContainer);
+            this.editorPage.Name = "editorPage";
+            this.editorPage.Size = new Size(817, 315);
+            this.editorPage.Text = "Editor";
             // 
             // splitContainer
             // 
@@ -408,7 +408,7 @@ namespace Scriptm
             // 
             // inputPanel
             // 
-            this.inputPanel.Controls.Add(this.resultTextBox);
+            this.inputPanel.Controls.Add(this.sourceTextBox);
             this.inputPanel.Dock = DockStyle.Fill;
             this.inputPanel.Location = new Point(0, 60);
             this.inputPanel.Name = "inputPanel";
@@ -417,53 +417,53 @@ namespace Scriptm
             this.inputPanel.TabIndex = 1;
             this.inputPanel.MouseEnter += new EventHandler(this.FocusInputPanel);
             // 
-            // resultTextBox
+            // sourceTextBox
             // 
-            this.resultTextBox.AllowDrop = true;
-            this.resultTextBox.Dock = DockStyle.Fill;
-            this.resultTextBox.Location = new Point(3, 3);
-            this.resultTextBox.Multiline = true;
-            this.resultTextBox.Name = "resultTextBox";
-            this.resultTextBox.ScrollBars = ScrollBars.Both;
-            this.resultTextBox.Size = new Size(399, 249);
-            this.resultTextBox.TabIndex = 0;
-            this.resultTextBox.WordWrap = false;
-            this.resultTextBox.DragDrop += new DragEventHandler(this.OnQueueFileDrop);
-            this.resultTextBox.DragEnter += new DragEventHandler(this.OnFileDragEnter2);
-            this.resultTextBox.DragOver += new DragEventHandler(this.OnFileDragOver2);
-            this.resultTextBox.Enter += new EventHandler(this.ResetResultText);
-            this.resultTextBox.Leave += new EventHandler(this.RestorePlaceholder);
+            this.sourceTextBox.AllowDrop = true;
+            this.sourceTextBox.Dock = DockStyle.Fill;
+            this.sourceTextBox.Location = new Point(3, 3);
+            this.sourceTextBox.Multiline = true;
+            this.sourceTextBox.Name = "sourceTextBox";
+            this.sourceTextBox.ScrollBars = ScrollBars.Both;
+            this.sourceTextBox.Size = new Size(399, 249);
+            this.sourceTextBox.TabIndex = 0;
+            this.sourceTextBox.WordWrap = false;
+            this.sourceTextBox.DragDrop += new DragEventHandler(this.OnSourceFileDrop);
+            this.sourceTextBox.DragEnter += new DragEventHandler(this.OnDragEnterAll);
+            this.sourceTextBox.DragOver += new DragEventHandler(this.OnDragOverAll);
+            this.sourceTextBox.Enter += new EventHandler(this.ClearSourcePlaceholder);
+            this.sourceTextBox.Leave += new EventHandler(this.RestoreSourcePlaceholder);
             // 
             // panelLeftTop
             // 
-            this.panelLeftTop.Controls.Add(this.firstSizeLabel);
-            this.panelLeftTop.Controls.Add(this.buttonPrimary);
+            this.panelLeftTop.Controls.Add(this.sourceSizeLabel);
+            this.panelLeftTop.Controls.Add(this.pasteButton);
             this.panelLeftTop.Dock = DockStyle.Top;
             this.panelLeftTop.Location = new Point(0, 0);
             this.panelLeftTop.Name = "panelLeftTop";
             this.panelLeftTop.Size = new Size(405, 60);
             this.panelLeftTop.TabIndex = 0;
             // 
-            // buttonPrimary
+            // pasteButton
             // 
-            this.buttonPrimary.Font = new Font("Segoe UI", 9F);
-            this.buttonPrimary.Location = new Point(6, 31);
-            this.buttonPrimary.Name = "buttonPrimary";
-            this.buttonPrimary.Size = new Size(70, 25);
-            this.buttonPrimary.TabIndex = 0;
-            this.buttonPrimary.Text = "Paste";
-            this.buttonPrimary.Click += new EventHandler(this.PasteClick);
+            this.pasteButton.Font = new Font("Segoe UI", 9F);
+            this.pasteButton.Location = new Point(6, 31);
+            this.pasteButton.Name = "pasteButton";
+            this.pasteButton.Size = new Size(70, 25);
+            this.pasteButton.TabIndex = 0;
+            this.pasteButton.Text = "Paste";
+            this.pasteButton.Click += new EventHandler(this.PasteClick);
             // 
-            // firstSizeLabel
+            // sourceSizeLabel
             // 
-            this.firstSizeLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.firstSizeLabel.Location = new Point(279, 31);
-            this.firstSizeLabel.Name = "firstSizeLabel";
-            this.firstSizeLabel.Size = new Size(120, 25);
-            this.firstSizeLabel.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
-            this.firstSizeLabel.StateCommon.ShortText.Font = new Font("Segoe UI", 9F);
-            this.firstSizeLabel.TabIndex = 1;
-            this.firstSizeLabel.TextAlign = ContentAlignment.MiddleRight;
+            this.sourceSizeLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.sourceSizeLabel.Location = new Point(279, 31);
+            this.sourceSizeLabel.Name = "sourceSizeLabel";
+            this.sourceSizeLabel.Size = new Size(120, 25);
+            this.sourceSizeLabel.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
+            this.sourceSizeLabel.StateCommon.ShortText.Font = new Font("Segoe UI", 9F);
+            this.sourceSizeLabel.TabIndex = 1;
+            this.sourceSizeLabel.TextAlign = ContentAlignment.MiddleRight;
             // 
             // panelRight
             // 
@@ -477,7 +477,7 @@ namespace Scriptm
             // 
             // panelRightBottom
             // 
-            this.panelRightBottom.Controls.Add(this.firstTextBox);
+            this.panelRightBottom.Controls.Add(this.resultTextBox);
             this.panelRightBottom.Dock = DockStyle.Fill;
             this.panelRightBottom.Location = new Point(0, 60);
             this.panelRightBottom.Name = "panelRightBottom";
@@ -485,74 +485,74 @@ namespace Scriptm
             this.panelRightBottom.Size = new Size(409, 255);
             this.panelRightBottom.TabIndex = 1;
             // 
-            // firstTextBox
+            // resultTextBox
             // 
-            this.firstTextBox.BackColor = Color.White;
-            this.firstTextBox.Dock = DockStyle.Fill;
-            this.firstTextBox.Location = new Point(3, 3);
-            this.firstTextBox.Multiline = true;
-            this.firstTextBox.Name = "firstTextBox";
-            this.firstTextBox.ReadOnly = true;
-            this.firstTextBox.ScrollBars = ScrollBars.Both;
-            this.firstTextBox.Size = new Size(403, 249);
-            this.firstTextBox.TabIndex = 0;
-            this.firstTextBox.WordWrap = false;
+            this.resultTextBox.BackColor = Color.White;
+            this.resultTextBox.Dock = DockStyle.Fill;
+            this.resultTextBox.Location = new Point(3, 3);
+            this.resultTextBox.Multiline = true;
+            this.resultTextBox.Name = "resultTextBox";
+            this.resultTextBox.ReadOnly = true;
+            this.resultTextBox.ScrollBars = ScrollBars.Both;
+            this.resultTextBox.Size = new Size(403, 249);
+            this.resultTextBox.TabIndex = 0;
+            this.resultTextBox.WordWrap = false;
             // 
             // panelRightTop
             // 
-            this.panelRightTop.Controls.Add(this.labelSubtitle);
-            this.panelRightTop.Controls.Add(this.buttonTertiary);
-            this.panelRightTop.Controls.Add(this.buttonSecondary);
+            this.panelRightTop.Controls.Add(this.resultSizeLabel);
+            this.panelRightTop.Controls.Add(this.saveButton);
+            this.panelRightTop.Controls.Add(this.copyButton);
             this.panelRightTop.Controls.Add(this.actionButton);
-            this.panelRightTop.Controls.Add(this.radioB);
-            this.panelRightTop.Controls.Add(this.radioA);
-            this.panelRightTop.Controls.Add(this.radioButtonTertiary);
+            this.panelRightTop.Controls.Add(this.radioBeautifyJavaScript);
+            this.panelRightTop.Controls.Add(this.radioCompressCss);
+            this.panelRightTop.Controls.Add(this.radioCompressJavaScript);
             this.panelRightTop.Dock = DockStyle.Top;
             this.panelRightTop.Location = new Point(0, 0);
             this.panelRightTop.Name = "panelRightTop";
             this.panelRightTop.Size = new Size(409, 60);
             this.panelRightTop.TabIndex = 0;
             // 
-            // radioButtonTertiary
+            // radioCompressJavaScript
             // 
-            this.radioButtonTertiary.Checked = true;
-            this.radioButtonTertiary.Font = new Font("Segoe UI", 9F);
-            this.radioButtonTertiary.Location = new Point(6, 5);
-            this.radioButtonTertiary.Name = "radioButtonTertiary";
-            this.radioButtonTertiary.Size = new Size(110, 22);
-            this.radioButtonTertiary.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
-            this.radioButtonTertiary.TabIndex = 0;
-            this.radioButtonTertiary.TabStop = true;
-            this.radioButtonTertiary.Text = "Compress JS";
-            this.radioButtonTertiary.CheckedChanged += new EventHandler(this.OnRadioCCheckedChanged);
-            this.radioButtonTertiary.MouseEnter += new EventHandler(this.ApplyActiveColorToRadioC);
-            this.radioButtonTertiary.MouseLeave += new EventHandler(this.ApplyInactiveColorToRadioC);
+            this.radioCompressJavaScript.Checked = true;
+            this.radioCompressJavaScript.Font = new Font("Segoe UI", 9F);
+            this.radioCompressJavaScript.Location = new Point(6, 5);
+            this.radioCompressJavaScript.Name = "radioCompressJavaScript";
+            this.radioCompressJavaScript.Size = new Size(110, 22);
+            this.radioCompressJavaScript.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
+            this.radioCompressJavaScript.TabIndex = 0;
+            this.radioCompressJavaScript.TabStop = true;
+            this.radioCompressJavaScript.Text = "Compress JS";
+            this.radioCompressJavaScript.CheckedChanged += new EventHandler(this.OnRadioCompressJavaScriptCheckedChanged);
+            this.radioCompressJavaScript.MouseEnter += new EventHandler(this.ApplyActiveColorToRadioCompressJavaScript);
+            this.radioCompressJavaScript.MouseLeave += new EventHandler(this.ApplyInactiveColorToRadioCompressJavaScript);
             // 
-            // radioA
+            // radioCompressCss
             // 
-            this.radioA.Font = new Font("Segoe UI", 9F);
-            this.radioA.Location = new Point(120, 5);
-            this.radioA.Name = "radioA";
-            this.radioA.Size = new Size(115, 22);
-            this.radioA.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
-            this.radioA.TabIndex = 1;
-            this.radioA.Text = "Compress CSS";
-            this.radioA.CheckedChanged += new EventHandler(this.OnRadioACheckedChanged);
-            this.radioA.MouseEnter += new EventHandler(this.ApplyActiveColorToRadioA);
-            this.radioA.MouseLeave += new EventHandler(this.ApplyInactiveColorToRadioA);
+            this.radioCompressCss.Font = new Font("Segoe UI", 9F);
+            this.radioCompressCss.Location = new Point(120, 5);
+            this.radioCompressCss.Name = "radioCompressCss";
+            this.radioCompressCss.Size = new Size(115, 22);
+            this.radioCompressCss.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
+            this.radioCompressCss.TabIndex = 1;
+            this.radioCompressCss.Text = "Compress CSS";
+            this.radioCompressCss.CheckedChanged += new EventHandler(this.OnRadioCompressCssCheckedChanged);
+            this.radioCompressCss.MouseEnter += new EventHandler(this.ApplyActiveColorToRadioCompressCss);
+            this.radioCompressCss.MouseLeave += new EventHandler(this.ApplyInactiveColorToRadioCompressCss);
             // 
-            // radioB
+            // radioBeautifyJavaScript
             // 
-            this.radioB.Font = new Font("Segoe UI", 9F);
-            this.radioB.Location = new Point(239, 5);
-            this.radioB.Name = "radioB";
-            this.radioB.Size = new Size(110, 22);
-            this.radioB.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
-            this.radioB.TabIndex = 2;
-            this.radioB.Text = "Beautify JS";
-            this.radioB.CheckedChanged += new EventHandler(this.OnRadioBCheckedChanged);
-            this.radioB.MouseEnter += new EventHandler(this.ApplyActiveColorToRadioB);
-            this.radioB.MouseLeave += new EventHandler(this.ApplyInactiveColorToRadioB);
+            this.radioBeautifyJavaScript.Font = new Font("Segoe UI", 9F);
+            this.radioBeautifyJavaScript.Location = new Point(239, 5);
+            this.radioBeautifyJavaScript.Name = "radioBeautifyJavaScript";
+            this.radioBeautifyJavaScript.Size = new Size(110, 22);
+            this.radioBeautifyJavaScript.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
+            this.radioBeautifyJavaScript.TabIndex = 2;
+            this.radioBeautifyJavaScript.Text = "Beautify JS";
+            this.radioBeautifyJavaScript.CheckedChanged += new EventHandler(this.OnRadioBeautifyJavaScriptCheckedChanged);
+            this.radioBeautifyJavaScript.MouseEnter += new EventHandler(this.ApplyActiveColorToRadioBeautifyJavaScript);
+            this.radioBeautifyJavaScript.MouseLeave += new EventHandler(this.ApplyInactiveColorToRadioBeautifyJavaScript);
             // 
             // actionButton
             // 
@@ -564,36 +564,36 @@ namespace Scriptm
             this.actionButton.Text = "Run";
             this.actionButton.Click += new EventHandler(this.ReprocessClick);
             // 
-            // buttonSecondary
+            // copyButton
             // 
-            this.buttonSecondary.Font = new Font("Segoe UI", 9F);
-            this.buttonSecondary.Location = new Point(80, 31);
-            this.buttonSecondary.Name = "buttonSecondary";
-            this.buttonSecondary.Size = new Size(70, 25);
-            this.buttonSecondary.TabIndex = 4;
-            this.buttonSecondary.Text = "Copy";
-            this.buttonSecondary.Click += new EventHandler(this.CopySourceClick);
+            this.copyButton.Font = new Font("Segoe UI", 9F);
+            this.copyButton.Location = new Point(80, 31);
+            this.copyButton.Name = "copyButton";
+            this.copyButton.Size = new Size(70, 25);
+            this.copyButton.TabIndex = 4;
+            this.copyButton.Text = "Copy";
+            this.copyButton.Click += new EventHandler(this.CopyResultClick);
             // 
-            // buttonTertiary
+            // saveButton
             // 
-            this.buttonTertiary.Font = new Font("Segoe UI", 9F);
-            this.buttonTertiary.Location = new Point(154, 31);
-            this.buttonTertiary.Name = "buttonTertiary";
-            this.buttonTertiary.Size = new Size(70, 25);
-            this.buttonTertiary.TabIndex = 5;
-            this.buttonTertiary.Text = "Save";
-            this.buttonTertiary.Click += new EventHandler(this.SaveResultToFile);
+            this.saveButton.Font = new Font("Segoe UI", 9F);
+            this.saveButton.Location = new Point(154, 31);
+            this.saveButton.Name = "saveButton";
+            this.saveButton.Size = new Size(70, 25);
+            this.saveButton.TabIndex = 5;
+            this.saveButton.Text = "Save";
+            this.saveButton.Click += new EventHandler(this.SaveResultToFile);
             // 
-            // labelSubtitle
+            // resultSizeLabel
             // 
-            this.labelSubtitle.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelSubtitle.Location = new Point(283, 31);
-            this.labelSubtitle.Name = "labelSubtitle";
-            this.labelSubtitle.Size = new Size(120, 25);
-            this.labelSubtitle.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
-            this.labelSubtitle.StateCommon.ShortText.Font = new Font("Segoe UI", 9F);
-            this.labelSubtitle.TabIndex = 6;
-            this.labelSubtitle.TextAlign = ContentAlignment.MiddleRight;
+            this.resultSizeLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.resultSizeLabel.Location = new Point(283, 31);
+            this.resultSizeLabel.Name = "resultSizeLabel";
+            this.resultSizeLabel.Size = new Size(120, 25);
+            this.resultSizeLabel.StateCommon.ShortText.Color1 = Color.FromArgb(44, 44, 44);
+            this.resultSizeLabel.StateCommon.ShortText.Font = new Font("Segoe UI", 9F);
+            this.resultSizeLabel.TabIndex = 6;
+            this.resultSizeLabel.TextAlign = ContentAlignment.MiddleRight;
             // 
             // panelBottom
             // 
@@ -632,39 +632,39 @@ namespace Scriptm
             // dataTable
             // 
             this.dataTable.Columns.AddRange(new DataColumn[] {
-            this.dataColumnId,
             this.dataColumnName,
-            this.dataColumnValue,
-            this.dataColumnDate,
-            this.dataColumnNote,
-            this.dataColumnExtra});
+            this.dataColumnSize,
+            this.dataColumnCompressedSize,
+            this.dataColumnStatus,
+            this.dataColumnPath,
+            this.dataColumnType});
             this.dataTable.TableName = "files";
-            // 
-            // dataColumnId
-            // 
-            this.dataColumnId.ColumnName = "name";
             // 
             // dataColumnName
             // 
-            this.dataColumnName.ColumnName = "size";
-            this.dataColumnName.DataType = typeof(long);
+            this.dataColumnName.ColumnName = "name";
             // 
-            // dataColumnValue
+            // dataColumnSize
             // 
-            this.dataColumnValue.ColumnName = "compressed";
-            this.dataColumnValue.DataType = typeof(long);
+            this.dataColumnSize.ColumnName = "size";
+            this.dataColumnSize.DataType = typeof(long);
             // 
-            // dataColumnDate
+            // dataColumnCompressedSize
             // 
-            this.dataColumnDate.ColumnName = "status";
+            this.dataColumnCompressedSize.ColumnName = "compressed";
+            this.dataColumnCompressedSize.DataType = typeof(long);
             // 
-            // dataColumnNote
+            // dataColumnStatus
             // 
-            this.dataColumnNote.ColumnName = "path";
+            this.dataColumnStatus.ColumnName = "status";
             // 
-            // dataColumnExtra
+            // dataColumnPath
             // 
-            this.dataColumnExtra.ColumnName = "type";
+            this.dataColumnPath.ColumnName = "path";
+            // 
+            // dataColumnType
+            // 
+            this.dataColumnType.ColumnName = "type";
             // 
             // openDialog
             // 
@@ -680,18 +680,18 @@ namespace Scriptm
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "Script compressor";
             this.FormClosed += new FormClosedEventHandler(this.OnFormClosedSaveState);
-            this.Load += new EventHandler(this.RefreshButtonStates);
+            this.Load += new EventHandler(this.OnFormLoadRestoreBounds);
             this.Shown += new EventHandler(this.StartIntroAnimation);
             this.panelTop.ResumeLayout(false);
             this.slideMenu.ResumeLayout(false);
             this.panelMainContent.ResumeLayout(false);
             this.panelMainContent.PerformLayout();
-            this.panelPlaceholder.ResumeLayout(false);
+            this.toolbarPanel.ResumeLayout(false);
             this.navigator.ResumeLayout(false);
-            this.pageFirst.ResumeLayout(false);
-            this.progressPanel.ResumeLayout(false);
+            this.filesPage.ResumeLayout(false);
+            this.emptyListPanel.ResumeLayout(false);
             ((ISupportInitialize)(this.dataGrid)).EndInit();
-            this.contentPage.ResumeLayout(false);
+            this.editorPage.ResumeLayout(false);
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             ((ISupportInitialize)(this.splitContainer)).EndInit();

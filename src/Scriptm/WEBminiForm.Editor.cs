@@ -15,21 +15,21 @@ namespace Scriptm
 		{
 			try
 			{
-				resultTextBox.Text = Clipboard.GetText();
-				ApplyOptionsAndBeautify();
+				sourceTextBox.Text = Clipboard.GetText();
+				ApplyOptionsAndRun();
 			}
 			catch
 			{
 			}
 		}
 
-		private void CopySourceClick(object sender, EventArgs e)
+		private void CopyResultClick(object sender, EventArgs e)
 		{
-			if (!string.IsNullOrEmpty(firstTextBox.Text))
+			if (!string.IsNullOrEmpty(resultTextBox.Text))
 			{
 				try
 				{
-					Clipboard.SetText(firstTextBox.Text);
+					Clipboard.SetText(resultTextBox.Text);
 				}
 				catch
 				{
@@ -37,7 +37,7 @@ namespace Scriptm
 			}
 		}
 
-		private void ApplyOptionsAndBeautify()
+		private void ApplyOptionsAndRun()
 		{
 			FormatJob job = new FormatJob();
 			job.Form = this;
@@ -51,7 +51,7 @@ namespace Scriptm
 			}
 			// The text is copied into the job here, on the calling thread, so later edits in the
 			// box do not change the running job.
-			job.Value = resultTextBox.Text;
+			job.Value = sourceTextBox.Text;
 			javaScriptCompressor.ObfuscateJavascript = Config.Instance.ObfuscateJavascript;
 			javaScriptCompressor.PreserveAllSemicolons = Config.Instance.PreserveAllSemicolons;
 			javaScriptCompressor.DisableOptimizations = Config.Instance.DisableOptimizations;
@@ -71,28 +71,28 @@ namespace Scriptm
 
 		private void ReprocessClick(object sender, EventArgs e)
 		{
-			ApplyOptionsAndBeautify();
+			ApplyOptionsAndRun();
 		}
 
-		private void OnRadioCCheckedChanged(object sender, EventArgs e)
+		private void OnRadioCompressJavaScriptCheckedChanged(object sender, EventArgs e)
 		{
-			if (radioButtonTertiary.Checked)
+			if (radioCompressJavaScript.Checked)
 			{
 				actionButton.Text = App.ResourceLoader.LookupString(29410);
 			}
 		}
 
-		private void OnRadioACheckedChanged(object sender, EventArgs e)
+		private void OnRadioCompressCssCheckedChanged(object sender, EventArgs e)
 		{
-			if (radioA.Checked)
+			if (radioCompressCss.Checked)
 			{
 				actionButton.Text = App.ResourceLoader.LookupString(29410);
 			}
 		}
 
-		private void OnRadioBCheckedChanged(object sender, EventArgs e)
+		private void OnRadioBeautifyJavaScriptCheckedChanged(object sender, EventArgs e)
 		{
-			if (radioB.Checked)
+			if (radioBeautifyJavaScript.Checked)
 			{
 				actionButton.Text = App.ResourceLoader.LookupString(29421);
 			}
@@ -103,17 +103,17 @@ namespace Scriptm
 			// The file name is cleared so the dialog does not offer the previous save name.
 			saveDialog.FileName = "";
 			saveDialog.Filter = App.ResourceLoader.LookupString(29426);
-			if (radioA.Checked)
+			if (radioCompressCss.Checked)
 			{
 				saveDialog.DefaultExt = App.ResourceLoader.LookupString(29044);
 				saveDialog.FilterIndex = App.EmbeddedData.GetInt(0);
 			}
-			else if (radioButtonTertiary.Checked)
+			else if (radioCompressJavaScript.Checked)
 			{
 				saveDialog.DefaultExt = App.ResourceLoader.LookupString(29053);
 				saveDialog.FilterIndex = App.EmbeddedData.GetInt(8);
 			}
-			else if (radioB.Checked)
+			else if (radioBeautifyJavaScript.Checked)
 			{
 				saveDialog.DefaultExt = App.ResourceLoader.LookupString(28997);
 				saveDialog.FilterIndex = 1;
@@ -122,7 +122,7 @@ namespace Scriptm
 			{
 				string fileName = saveDialog.FileName;
 				// The saved text is always written as UTF-8, whatever code type is selected.
-				File.WriteAllText(fileName, firstTextBox.Text, Encoding.UTF8);
+				File.WriteAllText(fileName, resultTextBox.Text, Encoding.UTF8);
 			}
 		}
 
@@ -134,95 +134,95 @@ namespace Scriptm
 			{
 				pieGraph.PieForeColor = System.Drawing.Color.FromArgb(App.EmbeddedData.GetInt(7), App.EmbeddedData.GetInt(7), App.EmbeddedData.GetInt(7));
 				pieGraph.LoadingAnimationStart();
-				imageButtonToggle.VisibleButton = false;
-				imageButtonToggle.EnabledButton = false;
-				firstButton.EnabledButton = true;
-				cancelButton.EnabledButton = false;
-				ReportCurrentFile(App.ResourceLoader.LookupString(28932));
+				runButton.VisibleButton = false;
+				runButton.EnabledButton = false;
+				clearButton.EnabledButton = true;
+				addFilesButton.EnabledButton = false;
+				ShowHintText(App.ResourceLoader.LookupString(28932));
 				ShowStatusMessage(App.ResourceLoader.LookupString(28981));
 				return;
 			}
 			pieGraph.LoadingAnimationAbort();
-			imageButtonToggle.VisibleButton = true;
-			cancelButton.EnabledButton = true;
+			runButton.VisibleButton = true;
+			addFilesButton.EnabledButton = true;
 			if (dataGrid.Rows.Count > 0)
 			{
-				firstButton.EnabledButton = true;
+				clearButton.EnabledButton = true;
 			}
 			else
 			{
-				firstButton.EnabledButton = false;
+				clearButton.EnabledButton = false;
 			}
 			int rowCount = dataGrid.RowCount;
 			if (rowCount > 0)
 			{
-				imageButtonToggle.Enabled = true;
-				firstButton.Enabled = true;
+				runButton.Enabled = true;
+				clearButton.Enabled = true;
 				// One row and several rows use different wording for the status and the file
 				// report.
 				if (rowCount != 1)
 				{
 					ShowStatusMessage(App.ResourceLoader.LookupString(28992) + rowCount + App.ResourceLoader.LookupString(29017));
-					ReportCurrentFile(rowCount + App.ResourceLoader.LookupString(28970));
+					ShowHintText(rowCount + App.ResourceLoader.LookupString(28970));
 					return;
 				}
 				ShowStatusMessage(App.ResourceLoader.LookupString(28992) + rowCount + App.ResourceLoader.LookupString(29003));
-				ReportCurrentFile(rowCount + App.ResourceLoader.LookupString(29023));
+				ShowHintText(rowCount + App.ResourceLoader.LookupString(29023));
 				return;
 			}
-			// With no rows the status and file report show the same text and the progress panel is
+			// With no rows the status and file report show the same text and the empty-list panel is
 			// made visible.
 			ShowStatusMessage(App.ResourceLoader.LookupString(29311));
-			ReportCurrentFile(App.ResourceLoader.LookupString(29311));
-			progressPanel.Visible = true;
+			ShowHintText(App.ResourceLoader.LookupString(29311));
+			emptyListPanel.Visible = true;
 		}
 
-		private void ResetResultText(object sender, EventArgs e)
+		private void ClearSourcePlaceholder(object sender, EventArgs e)
 		{
 			// The box is cleared only when it still holds the placeholder text, so text the user
 			// typed is kept.
-			if (App.ResourceLoader.LookupString(29305).Equals(resultTextBox.Text))
+			if (App.ResourceLoader.LookupString(29305).Equals(sourceTextBox.Text))
 			{
-				resultTextBox.ResetText();
+				sourceTextBox.ResetText();
 			}
 		}
 
-		private void ApplyActiveColorToRadioB(object sender, EventArgs e)
+		private void ApplyActiveColorToRadioBeautifyJavaScript(object sender, EventArgs e)
 		{
-			radioB.StateCommon.ShortText.Color1 = activeColor;
+			radioBeautifyJavaScript.StateCommon.ShortText.Color1 = activeColor;
 		}
 
-		private void ApplyActiveColorToRadioA(object sender, EventArgs e)
+		private void ApplyActiveColorToRadioCompressCss(object sender, EventArgs e)
 		{
-			radioA.StateCommon.ShortText.Color1 = activeColor;
+			radioCompressCss.StateCommon.ShortText.Color1 = activeColor;
 		}
 
-		private void ApplyInactiveColorToRadioB(object sender, EventArgs e)
+		private void ApplyInactiveColorToRadioBeautifyJavaScript(object sender, EventArgs e)
 		{
-			radioB.StateCommon.ShortText.Color1 = accentColor;
+			radioBeautifyJavaScript.StateCommon.ShortText.Color1 = inactiveColor;
 		}
 
-		private void ApplyInactiveColorToRadioA(object sender, EventArgs e)
+		private void ApplyInactiveColorToRadioCompressCss(object sender, EventArgs e)
 		{
-			radioA.StateCommon.ShortText.Color1 = accentColor;
+			radioCompressCss.StateCommon.ShortText.Color1 = inactiveColor;
 		}
 
-		private void ApplyActiveColorToRadioC(object sender, EventArgs e)
+		private void ApplyActiveColorToRadioCompressJavaScript(object sender, EventArgs e)
 		{
-			radioButtonTertiary.StateCommon.ShortText.Color1 = activeColor;
+			radioCompressJavaScript.StateCommon.ShortText.Color1 = activeColor;
 		}
 
-		private void ApplyInactiveColorToRadioC(object sender, EventArgs e)
+		private void ApplyInactiveColorToRadioCompressJavaScript(object sender, EventArgs e)
 		{
-			radioButtonTertiary.StateCommon.ShortText.Color1 = accentColor;
+			radioCompressJavaScript.StateCommon.ShortText.Color1 = inactiveColor;
 		}
 
-		private void RestorePlaceholder(object sender, EventArgs e)
+		private void RestoreSourcePlaceholder(object sender, EventArgs e)
 		{
 			// The placeholder returns only when the box is empty, pairing with the reset above.
-			if (resultTextBox.TextLength == 0)
+			if (sourceTextBox.TextLength == 0)
 			{
-				resultTextBox.Text = App.ResourceLoader.LookupString(29305);
+				sourceTextBox.Text = App.ResourceLoader.LookupString(29305);
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace Scriptm
 			{
 				text = text.Replace(App.ResourceLoader.LookupString(28951), Environment.NewLine);
 			}
-			resultTextBox.Text = text;
+			sourceTextBox.Text = text;
 			navigator.SelectedIndex = 1;
 			// The extension is upper-cased so the comparisons below match whatever case the file
 			// name uses. An extension matching neither entry leaves the current code type
@@ -255,16 +255,16 @@ namespace Scriptm
 			extension = Path.GetExtension(path).ToUpper();
 			if (App.ResourceLoader.LookupString(28949).Equals(extension))
 			{
-				radioButtonTertiary.Checked = true;
+				radioCompressJavaScript.Checked = true;
 			}
 			else if (App.ResourceLoader.LookupString(28945).Equals(extension))
 			{
-				radioA.Checked = true;
+				radioCompressCss.Checked = true;
 			}
 			// The taskbar shows indeterminate progress only while the beautify call runs; it is
 			// reset to no progress afterwards.
 			SetTaskProgressState(TaskbarProgressBarState.Indeterminate);
-			ApplyOptionsAndBeautify();
+			ApplyOptionsAndRun();
 			SetTaskProgressState(TaskbarProgressBarState.NoProgress);
 		}
 

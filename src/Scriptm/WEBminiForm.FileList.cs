@@ -23,19 +23,19 @@ namespace Scriptm
             state.owner = this;
             state.storyBoard = new VXNStoryBoard();
             VXNStoryBoard storyBoard = state.storyBoard;
-            // One shared interval separates each reveal step. Elements appear from the data panel
-            // up to the title, after an initial delay.
+            // One shared interval separates each reveal step. Elements appear from the toolbar
+            // up to the hint label, after an initial delay.
             int num = EmbeddedData.GetInt(34);
             storyBoard.AddInterval(EmbeddedData.GetInt(35));
-            storyBoard.Add(new Action(state.FinishShowDataPanel));
+            storyBoard.Add(new Action(state.FinishShowToolbar));
             storyBoard.AddInterval(num);
-            storyBoard.Add(new Action(state.FinishShowThirdButton));
+            storyBoard.Add(new Action(state.FinishShowAddFilesButton));
             storyBoard.AddInterval(num);
-            storyBoard.Add(new Action(state.FinishShowSecondButton));
+            storyBoard.Add(new Action(state.FinishShowRunButton));
             storyBoard.AddInterval(num);
-            storyBoard.Add(new Action(state.FinishShowFirstButton));
+            storyBoard.Add(new Action(state.FinishShowClearButton));
             storyBoard.AddInterval(num);
-            storyBoard.Add(new Action(state.FinishShowTitleLabel));
+            storyBoard.Add(new Action(state.FinishShowHintLabel));
             storyBoard.AddInterval(num);
             storyBoard.Add(new Action(state.ShowBackDiameterThenCallback));
             storyBoard.PlayWithDispose();
@@ -43,9 +43,9 @@ namespace Scriptm
             VXNAsync.AsyncExecuter(new Action(this.InitializeMenu));
         }
 
-        private void OnFormShown(object sender, EventArgs e) => this.ApplyOptionsAndBeautify();
+        private void OnOptionChanged(object sender, EventArgs e) => this.ApplyOptionsAndRun();
 
-        private void OnMenuToggleClick(object sender, EventArgs e)
+        private void OnContentClickHideMenu(object sender, EventArgs e)
         {
             // This handler only hides the menu; showing it is handled elsewhere.
             if (this.slideMenu.VisibleMenu)
@@ -54,7 +54,7 @@ namespace Scriptm
             }
         }
 
-        private void OnFileDragDrop2(object sender, DragEventArgs e)
+        private void OnToolbarFileDrop(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
@@ -62,26 +62,26 @@ namespace Scriptm
             }
         }
 
-        private void OnFileDragOver2(object sender, DragEventArgs e)
+        private void OnDragOverAll(object sender, DragEventArgs e)
         {
             // Every drag is accepted. Filtering for file drops happens in the drop handler.
             e.Effect = DragDropEffects.All;
         }
 
-        private void ResetProcessingUi()
+        private void StartProcessing()
         {
             try
             {
                 this.pieGraph.LoadingAnimationAbort();
-                VXNAsync.Invoker(this, new Action(this.ShowContentPage));
+                VXNAsync.Invoker(this, new Action(this.HideEditorPage));
                 this.SetTaskProgressState(TaskbarProgressBarState.Indeterminate);
-                this.cancelButton.EnabledButton = false;
-                this.firstButton.EnabledButton = false;
-                this.imageButtonToggle.EnabledButton = false;
+                this.addFilesButton.EnabledButton = false;
+                this.clearButton.EnabledButton = false;
+                this.runButton.EnabledButton = false;
                 // The flag is cleared before the worker starts, so an abort from the previous run
                 // cannot skip rows in this one.
                 this.isAborted = false;
-                this.ReportCurrentFile(ResourceLoader.LookupString(29277));
+                this.ShowHintText(ResourceLoader.LookupString(29277));
                 VXNAsync.AsyncExecuter(new Action(this.ProcessDataGridRows));
             }
             catch (Exception)
@@ -163,7 +163,7 @@ namespace Scriptm
             DroppedPathsContext context = new DroppedPathsContext();
             context.Items = Paths;
             context.Form = this;
-            this.progressPanel.Visible = false;
+            this.emptyListPanel.Visible = false;
             VXNAsync.AsyncExecuter(new Action(context.RunLoad));
         }
 
@@ -210,10 +210,10 @@ namespace Scriptm
             // Substring(1) strips the leading dot that GetExtension returns.
             kind.Kind = kind.Kind.Substring(1).ToUpper();
             FileInfo info = new FileInfo(m.Path);
-            // pendingItems prevents the same path from being listed twice across drops. The path
+            // listedPaths prevents the same path from being listed twice across drops. The path
             // is recorded even when no row could be added because the window handle did not exist
             // yet.
-            if (!this.pendingItems.Contains(m.Path))
+            if (!this.listedPaths.Contains(m.Path))
             {
                 if (this.IsHandleCreated)
                 {
@@ -226,7 +226,7 @@ namespace Scriptm
                     // Invoke blocks the scanning worker until the UI thread has appended the row.
                     this.Invoke(new MethodInvoker(o.AppendRow));
                 }
-                this.pendingItems.Add(m.Path);
+                this.listedPaths.Add(m.Path);
             }
         }
 
@@ -237,7 +237,7 @@ namespace Scriptm
                 StatusContext context = new StatusContext();
                 context.Text = Text;
                 context.Form = this;
-                this.Invoke(new MethodInvoker(context.ApplyRowCount));
+                this.Invoke(new MethodInvoker(context.ApplyStatusText));
             }
         }
 
@@ -257,7 +257,7 @@ namespace Scriptm
             return false;
         }
 
-        private void ReportCurrentFile(string Title)
+        private void ShowHintText(string Title)
         {
             LabelTextSetter setter = new LabelTextSetter();
             setter.Text = Title;
@@ -308,16 +308,16 @@ namespace Scriptm
         {
             try
             {
-                CssCompressContext context = new CssCompressContext();
+                JsCompressContext context = new JsCompressContext();
                 context.Form = this;
                 context.Text = this.javaScriptCompressor.Compress(Text);
-                VXNAsync.Invoker(this, new Action(context.ApplyReportText));
-                this.UpdateFileGridView();
+                VXNAsync.Invoker(this, new Action(context.ApplyResultText));
+                this.RefreshFileSizeLabels();
             }
             catch (Exception error)
             {
                 // A script that can't be parsed is reported, and the previous result stays.
-                VXNAsync.Invoker(this, new Action(new DropQueueContext.ErrorNotifier { Error = error }.ShowError));
+                VXNAsync.Invoker(this, new Action(new SourceFileLoader.ErrorNotifier { Error = error }.ShowError));
             }
         }
 
@@ -325,11 +325,11 @@ namespace Scriptm
         {
             try
             {
-                JsCompressContext context = new JsCompressContext();
+                CssCompressContext context = new CssCompressContext();
                 context.Form = this;
                 context.Text = this.cssCompressor.Compress(Text);
-                VXNAsync.Invoker(this, new Action(context.ApplySummaryText));
-                this.UpdateFileGridView();
+                VXNAsync.Invoker(this, new Action(context.ApplyResultText));
+                this.RefreshFileSizeLabels();
             }
             catch (Exception)
             {
@@ -345,31 +345,31 @@ namespace Scriptm
                 // No beautifier options are passed.
                 context.Text = this.beautifier.Beautify(Text, null);
                 VXNAsync.Invoker(this, new Action(context.ApplyMultilineText));
-                this.UpdateFileGridView();
+                this.RefreshFileSizeLabels();
             }
             catch (Exception error)
             {
                 // A script that can't be parsed is reported, and the previous result stays.
-                VXNAsync.Invoker(this, new Action(new DropQueueContext.ErrorNotifier { Error = error }.ShowError));
+                VXNAsync.Invoker(this, new Action(new SourceFileLoader.ErrorNotifier { Error = error }.ShowError));
             }
         }
 
-        private void UpdateFileGridView()
+        private void RefreshFileSizeLabels()
         {
             VXNAsync.Invoker(this, new Action(this.UpdateFileSizeLabels));
         }
 
-        private void OnQueueFileDrop(object sender, DragEventArgs e)
+        private void OnSourceFileDrop(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
-                this.QueueDroppedFiles((string[]) e.Data.GetData(DataFormats.FileDrop));
+                this.LoadDroppedFile((string[]) e.Data.GetData(DataFormats.FileDrop));
             }
         }
 
-        private void QueueDroppedFiles(string[] Files)
+        private void LoadDroppedFile(string[] Files)
         {
-            DropQueueContext context = new DropQueueContext();
+            SourceFileLoader context = new SourceFileLoader();
             context.Form = this;
             if (Files.Length == 0)
             {
@@ -385,7 +385,7 @@ namespace Scriptm
             VXNAsync.AsyncExecuter(new Action(context.LoadFile));
         }
 
-        private void OnFileDragEnter2(object sender, DragEventArgs e)
+        private void OnDragEnterAll(object sender, DragEventArgs e)
         {
             e.Effect = DragDropEffects.All;
         }

@@ -24,25 +24,25 @@ namespace Scriptm
         /// </summary>
         private sealed partial class MenuItemHolder
         {
-            public void ApplyMenuStyle()
+            public void ShowUpdateOffer()
             {
-                FirstMenuItem.Text = Properties.Message.Label();
-                FirstMenuItem.NormalTextColor = Color.White;
-                FirstMenuItem.MouseOverTextColor = Color.White;
-                FirstMenuItem.NormalBackColor = Color.FromArgb(EmbeddedData.GetInt(5), 0, 0);
-                FirstMenuItem.MouseOverBackColor = Color.FromArgb(EmbeddedData.GetInt(9), 0, 0);
+                UpdateMenuItem.Text = Properties.Message.Label();
+                UpdateMenuItem.NormalTextColor = Color.White;
+                UpdateMenuItem.MouseOverTextColor = Color.White;
+                UpdateMenuItem.NormalBackColor = Color.FromArgb(EmbeddedData.GetInt(5), 0, 0);
+                UpdateMenuItem.MouseOverBackColor = Color.FromArgb(EmbeddedData.GetInt(9), 0, 0);
                 Owner.imageButtonMenu.ToggleSecondaryImage = true;
             }
 
-            public void AddMenuItems()
+            public void AddActionItems()
             {
-                // The first item is added only once the form reports it has loaded; the second is
+                // The update item is added only when an update is offered; the exit item is
                 // always added.
-                if (Owner.isLoaded)
+                if (Owner.isUpdateOffered)
                 {
-                    Owner.slideMenu.AddItem(FirstMenuItem);
+                    Owner.slideMenu.AddItem(UpdateMenuItem);
                 }
-                Owner.slideMenu.AddItem(SecondMenuItem);
+                Owner.slideMenu.AddItem(ExitMenuItem);
             }
         }
 
@@ -82,8 +82,8 @@ namespace Scriptm
         /// </summary>
         private sealed class GridTotalsCalculator
         {
-            public long TotalAmount;
-            public long AccumulatedAmount;
+            public long TotalSize;
+            public long TotalCompressedSize;
             public WEBminiForm Form;
 
             public void ComputeTotals()
@@ -96,19 +96,19 @@ namespace Scriptm
                     foreach (DataGridViewRow row in Form.dataGrid.Rows)
                     {
                         object value = row.Cells[EmbeddedData.GetInt(6)].Value;
-                        // Rows with no output size yet hold DBNull and are left out of both
+                        // Rows with no compressed size yet hold DBNull and are left out of both
                         // totals, so the ratio only covers processed files.
                         if (!(value is DBNull))
                         {
-                            TotalAmount += (long)row.Cells[EmbeddedData.GetInt(8)].Value;
-                            AccumulatedAmount += (long)value;
+                            TotalSize += (long)row.Cells[EmbeddedData.GetInt(8)].Value;
+                            TotalCompressedSize += (long)value;
                         }
                     }
 
-                    updater.Difference = TotalAmount - AccumulatedAmount;
+                    updater.Difference = TotalSize - TotalCompressedSize;
                     // Difference is a double, so this is floating-point division. For example,
                     // 4,000 saved of 10,000 gives 40.
-                    updater.Ratio = updater.Difference / TotalAmount * 100;
+                    updater.Ratio = updater.Difference / TotalSize * 100;
                     updater.Unit = ResourceLoader.LookupString(31279);
 
                     // Picks the display unit for the saving. For example, 2,048 becomes 2 in the
@@ -150,10 +150,10 @@ namespace Scriptm
                 {
                     // Totals are cast to int for the chart, so the chart expects them to stay
                     // within int range.
-                    Parent.Form.pieGraph.Maximum = (int)Parent.TotalAmount;
+                    Parent.Form.pieGraph.Maximum = (int)Parent.TotalSize;
                     Parent.Form.pieGraph.PieForeColor = Parent.Form.secondaryColor;
                     Parent.Form.pieGraph.AlertColor = Parent.Form.secondaryColor;
-                    Parent.Form.pieGraph.AnimatePie((int)Parent.AccumulatedAmount, null);
+                    Parent.Form.pieGraph.AnimatePie((int)Parent.TotalCompressedSize, null);
                     // The text output is queued through the form's invoker after the animation
                     // starts.
                     VXNAsync.Invoker(Parent.Form, new Action(ShowResult));
@@ -162,7 +162,7 @@ namespace Scriptm
                 public void ShowResult()
                 {
                     Parent.Form.ShowStatusMessage(ResourceLoader.LookupString(31242) + Difference.ToString(ResourceLoader.LookupString(31256)) + ResourceLoader.LookupString(31479) + Unit);
-                    Parent.Form.ReportCurrentFile(ResourceLoader.LookupString(31477) + Ratio.ToString(ResourceLoader.LookupString(31428)) + ResourceLoader.LookupString(31439));
+                    Parent.Form.ShowHintText(ResourceLoader.LookupString(31477) + Ratio.ToString(ResourceLoader.LookupString(31428)) + ResourceLoader.LookupString(31439));
                 }
             }
         }
@@ -206,7 +206,7 @@ namespace Scriptm
 
             private void AnimateStart()
             {
-                Form.ReportCurrentFile(ResourceLoader.LookupString(31634));
+                Form.ShowHintText(ResourceLoader.LookupString(31634));
                 Form.pieGraph.PieForeColor = Form.pieColor;
                 Form.pieGraph.AlertColor = Form.pieColor;
                 Form.pieGraph.LoadingAnimationStart();
@@ -219,15 +219,15 @@ namespace Scriptm
                 // Enables the buttons and picks the singular or plural label from the row count.
                 if (Form.dataGrid.Rows.Count > 0)
                 {
-                    Form.imageButtonToggle.Enabled = true;
-                    Form.firstButton.Enabled = true;
+                    Form.runButton.Enabled = true;
+                    Form.clearButton.Enabled = true;
                     if (Form.dataGrid.Rows.Count == 1)
                     {
-                        Form.ReportCurrentFile(Form.dataGrid.RowCount + ResourceLoader.LookupString(29023));
+                        Form.ShowHintText(Form.dataGrid.RowCount + ResourceLoader.LookupString(29023));
                     }
                     else
                     {
-                        Form.ReportCurrentFile(Form.dataGrid.RowCount + ResourceLoader.LookupString(28970));
+                        Form.ShowHintText(Form.dataGrid.RowCount + ResourceLoader.LookupString(28970));
                     }
                 }
 
@@ -235,8 +235,8 @@ namespace Scriptm
                 // instead.
                 if (Form.dataGrid.Rows.Count == 0)
                 {
-                    Form.progressPanel.Visible = true;
-                    Form.ReportCurrentFile(ResourceLoader.LookupString(31437));
+                    Form.emptyListPanel.Visible = true;
+                    Form.ShowHintText(ResourceLoader.LookupString(31437));
                 }
             }
         }
@@ -267,7 +267,7 @@ namespace Scriptm
                 object[] values = new object[6];
                 values[0] = Name;
                 values[1] = Size;
-                // The status starts as an empty string; the output size stays DBNull until the
+                // The status starts as an empty string; the compressed size stays DBNull until the
                 // file is processed.
                 values[EmbeddedData.GetInt(6)] = "";
                 values[EmbeddedData.GetInt(0)] = Context.Path;
@@ -281,7 +281,7 @@ namespace Scriptm
             public WEBminiForm Form;
             public string Text;
 
-            public void ApplyRowCount()
+            public void ApplyStatusText()
             {
                 // The status text is applied only when the grid has rows; otherwise the previous
                 // text stays.
@@ -303,25 +303,25 @@ namespace Scriptm
             }
         }
 
-        private sealed class CssCompressContext
-        {
-            public string Text;
-            public WEBminiForm Form;
-
-            public void ApplyReportText()
-            {
-                Form.firstTextBox.Text = Text;
-            }
-        }
-
         private sealed class JsCompressContext
         {
             public string Text;
             public WEBminiForm Form;
 
-            public void ApplySummaryText()
+            public void ApplyResultText()
             {
-                Form.firstTextBox.Text = Text;
+                Form.resultTextBox.Text = Text;
+            }
+        }
+
+        private sealed class CssCompressContext
+        {
+            public string Text;
+            public WEBminiForm Form;
+
+            public void ApplyResultText()
+            {
+                Form.resultTextBox.Text = Text;
             }
         }
 
@@ -332,11 +332,11 @@ namespace Scriptm
 
             public void ApplyMultilineText()
             {
-                Form.firstTextBox.Text = Text.Replace(ResourceLoader.LookupString(28951), Environment.NewLine);
+                Form.resultTextBox.Text = Text.Replace(ResourceLoader.LookupString(28951), Environment.NewLine);
             }
         }
 
-        private sealed class DropQueueContext
+        private sealed class SourceFileLoader
         {
             public string FilePath;
             public WEBminiForm Form;
@@ -354,7 +354,7 @@ namespace Scriptm
                     // The text box is filled on the UI thread. The beautify step then runs
                     // straight after the queueing call on this thread.
                     VXNAsync.Invoker(Form, new Action(applier.ApplyContent));
-                    Form.ApplyOptionsAndBeautify();
+                    Form.ApplyOptionsAndRun();
                 }
                 catch (Exception error)
                 {
@@ -369,12 +369,12 @@ namespace Scriptm
 
             internal sealed class FileContentApplier
             {
-                public DropQueueContext Loader;
+                public SourceFileLoader Loader;
                 public string Content;
 
                 public void ApplyContent()
                 {
-                    Loader.Form.resultTextBox.Text = Content;
+                    Loader.Form.sourceTextBox.Text = Content;
                     // The extension is upper-cased so that the comparisons ignore the case of the
                     // file name.
                     string ext = System.IO.Path.GetExtension(Loader.FilePath).ToUpper();
@@ -385,23 +385,23 @@ namespace Scriptm
                         // the name does not count.
                         if (System.IO.Path.GetFileName(Loader.FilePath).IndexOf(ResourceLoader.LookupString(29239)) > 0)
                         {
-                            Loader.Form.radioB.Checked = true;
+                            Loader.Form.radioBeautifyJavaScript.Checked = true;
                         }
                         else
                         {
-                            Loader.Form.radioButtonTertiary.Checked = true;
+                            Loader.Form.radioCompressJavaScript.Checked = true;
                         }
                     }
                     else if (ResourceLoader.LookupString(28945).Equals(ext))
                     {
-                        Loader.Form.radioA.Checked = true;
+                        Loader.Form.radioCompressCss.Checked = true;
                     }
                 }
             }
 
             internal sealed class ErrorNotifier
             {
-                public DropQueueContext Owner;
+                public SourceFileLoader Owner;
                 public Exception Error;
 
                 public void ShowError()
@@ -422,7 +422,7 @@ namespace Scriptm
             /// </summary>
             public void CaptureTextLength()
             {
-                Length = Form.resultTextBox.TextLength;
+                Length = Form.sourceTextBox.TextLength;
             }
 
             public void DispatchCheckedMode()
@@ -431,15 +431,15 @@ namespace Scriptm
                 // at the same time. The first checked mode wins.
                 lock (Form.syncLock)
                 {
-                    if (Form.radioButtonTertiary.Checked)
+                    if (Form.radioCompressJavaScript.Checked)
                     {
                         Form.CompressJavaScript(Value);
                     }
-                    else if (Form.radioA.Checked)
+                    else if (Form.radioCompressCss.Checked)
                     {
                         Form.CompressCss(Value);
                     }
-                    else if (Form.radioB.Checked)
+                    else if (Form.radioBeautifyJavaScript.Checked)
                     {
                         Form.BeautifyJavaScript(Value);
                     }

@@ -23,11 +23,11 @@ namespace Scriptm
         /// <summary>
         /// 처리 화면을 초기 상태로 되돌립니다.
         /// </summary>
-        private void ReportStatus()
+        private void StartProcessingAfterMenu()
         {
-            // Returns the processing view to its starting state by delegating to
-            // ResetProcessingUi.
-            this.ResetProcessingUi();
+            // Runs once the menu is hidden and starts processing by delegating to
+            // StartProcessing.
+            this.StartProcessing();
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Scriptm
                 this.menuPanel.CloseMenu += this.OnMenuClosed;
 
                 // 설정 화면의 설정이 변경되었을 경우 : 변경 이벤트를 선언합니다.
-                this.menuPanel.ChangeOption += this.OnFormShown;
+                this.menuPanel.ChangeOption += this.OnOptionChanged;
             }
 
             // 표시기 메뉴
@@ -68,7 +68,7 @@ namespace Scriptm
                 };
 
                 // 디자인 및 기능 등록
-                holder.menuControlItem = menu_item;
+                holder.optionsMenuItem = menu_item;
             }
 
             // 표시기 기능 상태를 불러옵니다.
@@ -89,11 +89,11 @@ namespace Scriptm
                     ItemType = ItemType.ActionButton,
 
                     // #Region == 기능 : Action ==
-                    action = sharedAction ?? (sharedAction = new Action(CheckForUpdates)),
+                    action = checkForUpdatesAction ?? (checkForUpdatesAction = new Action(CheckForUpdates)),
                 };
 
                 // 디자인 및 기능 등록
-                holder.FirstMenuItem = menu_item;
+                holder.UpdateMenuItem = menu_item;
             }
 
             // 프로그램 종료 메뉴 등록
@@ -116,14 +116,14 @@ namespace Scriptm
                 };
 
                 // 디자인 및 기능 등록
-                holder.SecondMenuItem = menu_item;
+                holder.ExitMenuItem = menu_item;
             }
 
             // 윈도우 핸들이 생성된 경우
             if (this.IsHandleCreated)
             {
                 // UI스레드에서 구현 : 메뉴 등록
-                this.Invoke(new MethodInvoker(holder.AddMenuItem));
+                this.Invoke(new MethodInvoker(holder.AddOptionsItem));
             }
 
             // 설정 데이터 불러오기
@@ -149,10 +149,10 @@ namespace Scriptm
                 )
                 {
                     // 업데이트 상태
-                    this.isLoaded = true;
+                    this.isUpdateOffered = true;
 
                     // 테스크바에 동기 처리
-                    VXNAsync.Invoker(this, new Action(holder.ApplyMenuStyle));
+                    VXNAsync.Invoker(this, new Action(holder.ShowUpdateOffer));
                 }
             }
 
@@ -160,7 +160,7 @@ namespace Scriptm
             if (this.IsHandleCreated)
             {
                 // UI스레드에서 구현 : 메뉴 등록
-                this.Invoke(new MethodInvoker(holder.AddMenuItems));
+                this.Invoke(new MethodInvoker(holder.AddActionItems));
             }
         }
         #endregion
@@ -282,7 +282,7 @@ namespace Scriptm
             {
                 // Invoke throws when the window handle does not exist yet, so the handle is
                 // checked before calling it; without a handle the panel is simply left as it is.
-                this.Invoke(new MethodInvoker(this.ShowProgressPanel));
+                this.Invoke(new MethodInvoker(this.HideEmptyListPanel));
             }
 
             // 디렉토리를 순차적으로 가져와주기
@@ -299,15 +299,15 @@ namespace Scriptm
             {
                 // 일반적인 메시지 출력.
                 this.ShowStatusMessage(App.ResourceLoader.LookupString(31676));
-                this.ReportCurrentFile(App.ResourceLoader.LookupString(29311));
+                this.ShowHintText(App.ResourceLoader.LookupString(29311));
 
                 // 테스크바에 동기 처리
-                VXNAsync.Invoker(this, new Action(this.HideProgressPanel));
+                VXNAsync.Invoker(this, new Action(this.ShowEmptyListPanel));
                 return;
             }
 
             // 테스크바에 동기 처리
-            VXNAsync.Invoker(this, new Action(this.EnableNavigationButtons));
+            VXNAsync.Invoker(this, new Action(this.EnableRunAndClearButtons));
 
             // One path and several paths use different message resources; the count sits between
             // the prefix and suffix strings, so "3" is shown for three saved paths.
@@ -316,12 +316,12 @@ namespace Scriptm
                 // The status line and the current-file line are both updated so that the two
                 // labels agree after loading.
                 this.ShowStatusMessage(string.Concat(App.ResourceLoader.LookupString(28992), count, App.ResourceLoader.LookupString(29003)));
-                this.ReportCurrentFile(string.Concat(count, App.ResourceLoader.LookupString(29023)));
+                this.ShowHintText(string.Concat(count, App.ResourceLoader.LookupString(29023)));
             }
             else
             {
                 this.ShowStatusMessage(string.Concat(App.ResourceLoader.LookupString(28992), count, App.ResourceLoader.LookupString(29017)));
-                this.ReportCurrentFile(string.Concat(count, App.ResourceLoader.LookupString(28970)));
+                this.ShowHintText(string.Concat(count, App.ResourceLoader.LookupString(28970)));
             }
         }
 
@@ -330,7 +330,7 @@ namespace Scriptm
         /// </summary>
         private void ResetPieGraph()
         {
-            this.ReportCurrentFile(App.ResourceLoader.LookupString(31634));
+            this.ShowHintText(App.ResourceLoader.LookupString(31634));
 
             // 장비 사용율을 정의합니다.
             this.pieGraph.PieForeColor = this.pieColor;
@@ -342,11 +342,11 @@ namespace Scriptm
             this.pieGraph.LoadingAnimationStart();
         }
 
-        private void ShowProgressPanel()
+        private void HideEmptyListPanel()
         {
-            // The progress panel is hidden while the recent paths load and is shown again by
-            // HideProgressPanel.
-            this.progressPanel.Visible = false;
+            // The empty-list panel is hidden while the recent paths load and is shown again by
+            // ShowEmptyListPanel.
+            this.emptyListPanel.Visible = false;
         }
 
         /// <summary>
@@ -358,22 +358,22 @@ namespace Scriptm
         }
 
         /// <summary>
-        /// Enables the toggle and first buttons after at least one recent path has been loaded.
+        /// Enables the run and clear buttons after at least one recent path has been loaded.
         /// </summary>
-        private void EnableNavigationButtons()
+        private void EnableRunAndClearButtons()
         {
-            this.imageButtonToggle.Enabled = true;
-            this.firstButton.Enabled = true;
+            this.runButton.Enabled = true;
+            this.clearButton.Enabled = true;
         }
 
-        private void HideProgressPanel()
+        private void ShowEmptyListPanel()
         {
-            this.progressPanel.Visible = true;
+            this.emptyListPanel.Visible = true;
         }
 
-        private void ShowContentPage()
+        private void HideEditorPage()
         {
-            this.contentPage.Visible = false;
+            this.editorPage.Visible = false;
         }
 
         /// <summary>
@@ -431,10 +431,10 @@ namespace Scriptm
                     // 중지 요청이 있다면 종료합니다.
                     if (this.isAborted)
                     {
-                        VXNAsync.Invoker(this, new Action(this.ResetTitleAndButtons));
+                        VXNAsync.Invoker(this, new Action(this.ShowStoppedState));
                         // An abort leaves the method before the buttons are re-enabled and before
                         // the totals are recomputed, so the stopped state shown by
-                        // ResetTitleAndButtons is what the user is left with.
+                        // ShowStoppedState is what the user is left with.
                         return;
                     }
 
@@ -487,15 +487,15 @@ namespace Scriptm
             {
                 if (this.IsHandleCreated)
                 {
-                    this.Invoke(new MethodInvoker(this.ResetTitleAndButtons));
+                    this.Invoke(new MethodInvoker(this.ShowStoppedState));
                 }
                 return;
             }
 
             // Both sums are cleared before ComputeTotals is queued, so the totals start from zero
             // on every pass rather than adding to a previous run.
-            calculator.TotalAmount = 0;
-            calculator.AccumulatedAmount = 0;
+            calculator.TotalSize = 0;
+            calculator.TotalCompressedSize = 0;
 
             // 스레드의 비동기 처리 시간을 추가합니다.
             VXNAsync.AsyncExecuter(new Action(calculator.ComputeTotals));
@@ -507,14 +507,14 @@ namespace Scriptm
         /// <summary>
         /// 중지된 경우 화면을 되돌립니다.
         /// </summary>
-        private void ResetTitleAndButtons()
+        private void ShowStoppedState()
         {
-            // Shown when processing stops: the hint and status texts are replaced, the toggle
-            // button is hidden and the first button is enabled again.
+            // Shown when processing stops: the hint and status texts are replaced, the run
+            // button is hidden and the clear button is enabled again.
             this.labelHint.Text = App.ResourceLoader.LookupString(31337);
             this.statusLabel.Text = App.ResourceLoader.LookupString(31303);
-            this.imageButtonToggle.Visible = false;
-            this.firstButton.Enabled = true;
+            this.runButton.Visible = false;
+            this.clearButton.Enabled = true;
 
             // 오류
             this.pieGraph.PieForeColor = Color.Red;
@@ -532,10 +532,10 @@ namespace Scriptm
         /// </summary>
         private void EnableButtons()
         {
-            this.imageButtonToggle.EnabledButton = true;
-            this.firstButton.EnabledButton = true;
-            this.cancelButton.EnabledButton = true;
-            this.contentPage.Visible = true;
+            this.runButton.EnabledButton = true;
+            this.clearButton.EnabledButton = true;
+            this.addFilesButton.EnabledButton = true;
+            this.editorPage.Visible = true;
         }
 
         /// <summary>
@@ -545,8 +545,8 @@ namespace Scriptm
         {
             // The embedded offset is subtracted from both sizes in the same way, so the two labels
             // stay comparable with each other.
-            this.firstSizeLabel.Text = (VXNFileUtil.GetFileSizeFromText(this.resultTextBox.Text) - App.EmbeddedData.GetInt(6)).ToString(App.ResourceLoader.LookupString(31309));
-            this.labelSubtitle.Text = (VXNFileUtil.GetFileSizeFromText(this.firstTextBox.Text) - App.EmbeddedData.GetInt(6)).ToString(App.ResourceLoader.LookupString(31309));
+            this.sourceSizeLabel.Text = (VXNFileUtil.GetFileSizeFromText(this.sourceTextBox.Text) - App.EmbeddedData.GetInt(6)).ToString(App.ResourceLoader.LookupString(31309));
+            this.resultSizeLabel.Text = (VXNFileUtil.GetFileSizeFromText(this.resultTextBox.Text) - App.EmbeddedData.GetInt(6)).ToString(App.ResourceLoader.LookupString(31309));
         }
         #endregion
 
@@ -592,33 +592,33 @@ namespace Scriptm
             public VXNStoryBoard storyBoard;
             public WEBminiForm owner;
 
-            public void FinishShowDataPanel()
+            public void FinishShowToolbar()
             {
-                VXNAsync.Invoker(this.owner, new Action(this.ShowDataPanel));
+                VXNAsync.Invoker(this.owner, new Action(this.ShowToolbar));
                 this.storyBoard.CallbackHandler();
             }
 
-            public void FinishShowThirdButton()
+            public void FinishShowAddFilesButton()
             {
-                VXNAsync.Invoker(this.owner, new Action(this.ShowThirdButton));
+                VXNAsync.Invoker(this.owner, new Action(this.ShowAddFilesButton));
                 this.storyBoard.CallbackHandler();
             }
 
-            public void FinishShowSecondButton()
+            public void FinishShowRunButton()
             {
-                VXNAsync.Invoker(this.owner, new Action(this.ShowSecondButton));
+                VXNAsync.Invoker(this.owner, new Action(this.ShowRunButton));
                 this.storyBoard.CallbackHandler();
             }
 
-            public void FinishShowFirstButton()
+            public void FinishShowClearButton()
             {
-                VXNAsync.Invoker(this.owner, new Action(this.ShowFirstButton));
+                VXNAsync.Invoker(this.owner, new Action(this.ShowClearButton));
                 this.storyBoard.CallbackHandler();
             }
 
-            public void FinishShowTitleLabel()
+            public void FinishShowHintLabel()
             {
-                VXNAsync.Invoker(this.owner, new Action(this.ShowTitleLabel));
+                VXNAsync.Invoker(this.owner, new Action(this.ShowHintLabel));
                 this.storyBoard.CallbackHandler();
             }
 
@@ -629,27 +629,27 @@ namespace Scriptm
                 this.owner.pieGraph.ShowBackDiameter(new Action(this.storyBoard.CallbackHandler));
             }
 
-            private void ShowDataPanel()
+            private void ShowToolbar()
             {
-                this.owner.panelPlaceholder.Visible = true;
+                this.owner.toolbarPanel.Visible = true;
             }
 
-            private void ShowThirdButton()
+            private void ShowAddFilesButton()
             {
-                this.owner.cancelButton.Visible = true;
+                this.owner.addFilesButton.Visible = true;
             }
 
-            private void ShowSecondButton()
+            private void ShowRunButton()
             {
-                this.owner.imageButtonToggle.Visible = true;
+                this.owner.runButton.Visible = true;
             }
 
-            private void ShowFirstButton()
+            private void ShowClearButton()
             {
-                this.owner.firstButton.Visible = true;
+                this.owner.clearButton.Visible = true;
             }
 
-            private void ShowTitleLabel()
+            private void ShowHintLabel()
             {
                 this.owner.labelHint.Visible = true;
             }
@@ -657,16 +657,16 @@ namespace Scriptm
 
         private sealed partial class MenuItemHolder
         {
-            public VXNSlideMenuItem menuControlItem;
-            public VXNSlideMenuItem FirstMenuItem;
-            public VXNSlideMenuItem SecondMenuItem;
+            public VXNSlideMenuItem optionsMenuItem;
+            public VXNSlideMenuItem UpdateMenuItem;
+            public VXNSlideMenuItem ExitMenuItem;
             public WEBminiForm Owner;
 
-            public void AddMenuItem()
+            public void AddOptionsItem()
             {
                 // Only the panel item is added here; the two action buttons are added through
-                // AddMenuItems.
-                this.Owner.slideMenu.AddItem(this.menuControlItem);
+                // AddActionItems.
+                this.Owner.slideMenu.AddItem(this.optionsMenuItem);
             }
         }
         #endregion

@@ -41,13 +41,13 @@ namespace Scriptm
         private Yahoo.Yui.Compressor.CssCompressor cssCompressor;
         private Yahoo.Yui.Compressor.JavaScriptCompressor javaScriptCompressor;
         private Beautifier beautifier;
-        private List<string> pendingItems;
+        private List<string> listedPaths;
         private TaskbarManager taskbarManager;
-        private bool isLoaded;
+        private bool isUpdateOffered;
         private object syncLock;
         private Color activeColor;
-        private Color accentColor;
-        private static Action sharedAction;
+        private Color inactiveColor;
+        private static Action checkForUpdatesAction;
 
         private IContainer components;
         private StatusStrip statusStrip;
@@ -67,47 +67,47 @@ namespace Scriptm
         private ToolStripStatusLabel statusLabelFooter;
         private KryptonPanel panelHeader;
         private DataTable dataTable;
-        private DataColumn dataColumnId;
         private DataColumn dataColumnName;
-        private DataColumn dataColumnValue;
-        private DataColumn dataColumnDate;
-        private DataColumn dataColumnNote;
+        private DataColumn dataColumnSize;
+        private DataColumn dataColumnCompressedSize;
+        private DataColumn dataColumnStatus;
+        private DataColumn dataColumnPath;
         private DataSet dataSet;
         private KryptonDataGridView dataGrid;
         private KryptonPanel inputPanel;
         private KryptonLabel bodyLabel;
-        private KryptonPanel progressPanel;
+        private KryptonPanel emptyListPanel;
         private KryptonPanel panelMainContent;
         private VXNSlideMenuPanel slideMenu;
         private VXNImageButton imageButtonMenu;
-        private DataColumn dataColumnExtra;
-        private KryptonDataGridViewTextBoxColumn gridColumnId;
+        private DataColumn dataColumnType;
         private KryptonDataGridViewTextBoxColumn gridColumnName;
-        private KryptonDataGridViewTextBoxColumn gridColumnValue;
-        private KryptonDataGridViewTextBoxColumn gridColumnDate;
-        private KryptonDataGridViewTextBoxColumn gridColumnNote;
-        private KryptonDataGridViewTextBoxColumn gridColumnExtra;
-        private Panel panelPlaceholder;
+        private KryptonDataGridViewTextBoxColumn gridColumnType;
+        private KryptonDataGridViewTextBoxColumn gridColumnSize;
+        private KryptonDataGridViewTextBoxColumn gridColumnCompressedSize;
+        private KryptonDataGridViewTextBoxColumn gridColumnStatus;
+        private KryptonDataGridViewTextBoxColumn gridColumnPath;
+        private Panel toolbarPanel;
         private KryptonLabel labelHint;
-        private VXNImageButton firstButton;
-        private VXNImageButton imageButtonToggle;
+        private VXNImageButton clearButton;
+        private VXNImageButton runButton;
         private VXBPieGraph pieGraph;
         private KryptonNavigator navigator;
-        private KryptonPage pageFirst;
-        private KryptonPage contentPage;
+        private KryptonPage filesPage;
+        private KryptonPage editorPage;
         private Panel panelTop;
         private Panel panelBottom;
         private Panel panelSide;
-        private KryptonTextBox firstTextBox;
         private KryptonTextBox resultTextBox;
+        private KryptonTextBox sourceTextBox;
         private VXNAutoScaleLabel autoScaleLabelPrimary;
         private VXNAutoScaleLabel autoScaleLabelSecondary;
-        private KryptonButton buttonPrimary;
-        private KryptonButton buttonSecondary;
-        private KryptonRadioButton radioA;
-        private KryptonRadioButton radioB;
-        private KryptonRadioButton radioButtonTertiary;
-        private KryptonButton buttonTertiary;
+        private KryptonButton pasteButton;
+        private KryptonButton copyButton;
+        private KryptonRadioButton radioCompressCss;
+        private KryptonRadioButton radioBeautifyJavaScript;
+        private KryptonRadioButton radioCompressJavaScript;
+        private KryptonButton saveButton;
         private SplitContainer splitContainer;
         private Panel panelLeft;
         private Panel panelRight;
@@ -116,12 +116,12 @@ namespace Scriptm
         private Panel panelRightTop;
         private Panel panelRightBottom;
         private VXNAutoScaleLabel autoScaleLabelTitle;
-        private KryptonLabel firstSizeLabel;
+        private KryptonLabel sourceSizeLabel;
         private VXNAutoScaleLabel autoScaleLabelSubtitle;
-        private KryptonLabel labelSubtitle;
+        private KryptonLabel resultSizeLabel;
         private KryptonButton actionButton;
         private SaveFileDialog saveDialog;
-        private VXNImageButton cancelButton;
+        private VXNImageButton addFilesButton;
         private ToolTip toolTip;
         private OpenFileDialog openDialog;
 
@@ -134,13 +134,13 @@ namespace Scriptm
             javaScriptCompressor = new Yahoo.Yui.Compressor.JavaScriptCompressor();
             beautifier = new Beautifier();
 
-            pendingItems = new List<string>();
+            listedPaths = new List<string>();
 
             syncLock = new object();
 
             activeColor = Color.Empty;
 
-            accentColor = Color.FromArgb(44, 44, 44);
+            inactiveColor = Color.FromArgb(44, 44, 44);
 
             InitializeComponent();
             LoadConfiguration();
@@ -152,10 +152,10 @@ namespace Scriptm
 
             menuPanel = new MenuPanel();
 
-            imageButtonToggle.Visible = false;
-            firstButton.Visible = false;
-            cancelButton.Visible = false;
-            panelPlaceholder.Visible = false;
+            runButton.Visible = false;
+            clearButton.Visible = false;
+            addFilesButton.Visible = false;
+            toolbarPanel.Visible = false;
             labelHint.Visible = false;
 
             palette.FormStyles.FormMain.StateCommon.Border.Draw =
@@ -175,11 +175,11 @@ namespace Scriptm
             slideMenu.Dock = DockStyle.Fill;
             panelMainContent.Dock = DockStyle.Fill;
 
-            // The pie graph and the toggle button are placed on top of each other, near the left
+            // The pie graph and the run button are placed on top of each other, near the left
             // edge.
             pieGraph.Size = new Size(18, 18);
             pieGraph.Location = new Point(5, 0);
-            imageButtonToggle.Location = new Point(1, 0);
+            runButton.Location = new Point(1, 0);
 
             FrameColor(Color.FromArgb(204, 157, 0));
 
@@ -200,21 +200,21 @@ namespace Scriptm
                 var vj = new Font(vg.Name, (float)(vg.Size * (1.0 / ratio)));
                 statusLabel.Font = vj;
 
-                vg = firstSizeLabel.Font;
+                vg = sourceSizeLabel.Font;
                 var vk = new Font(vg.Name, (float)(vg.Size * (1.0 / ratio)));
-                firstSizeLabel.Font = labelSubtitle.Font = vk;
+                sourceSizeLabel.Font = resultSizeLabel.Font = vk;
 
-                vg = buttonSecondary.Font;
+                vg = copyButton.Font;
                 var vh = new Font(vg.Name, (float)(vg.Size * (1.0 / ratio)));
 
                 // All four buttons share one Font instance, so changing it affects all of them
                 // together.
-                buttonSecondary.Font = buttonTertiary.Font = actionButton.Font = buttonPrimary.Font = vh;
+                copyButton.Font = saveButton.Font = actionButton.Font = pasteButton.Font = vh;
 
-                var vl = radioA.Font;
+                var vl = radioCompressCss.Font;
                 var z = new Font(vl.Name, (float)(vl.Size * (1.0 / ratio)));
 
-                radioA.Font = radioB.Font = radioButtonTertiary.Font = z;
+                radioCompressCss.Font = radioBeautifyJavaScript.Font = radioCompressJavaScript.Font = z;
             }
 
 
@@ -322,10 +322,10 @@ namespace Scriptm
             }
         }
 
-        private void RefreshButtonStates(object sender, EventArgs e)
+        private void OnFormLoadRestoreBounds(object sender, EventArgs e)
         {
-            imageButtonToggle.Enabled = false;
-            firstButton.Enabled = false;
+            runButton.Enabled = false;
+            clearButton.Enabled = false;
             // The saved position and size from Config are applied on every call to this handler,
             // after both buttons are disabled.
             ApplyWindowBounds(new Rectangle(Config.Instance.WindowsPositionX, Config.Instance.WindowsPositionY,
@@ -376,11 +376,11 @@ namespace Scriptm
             Location = new Point(rectangle.X, rectangle.Y);
         }
 
-        private void OnToggleMenuClick(object sender, EventArgs e)
+        private void OnRunButtonClick(object sender, EventArgs e)
         {
-            if (imageButtonToggle.ToggleSecondaryImage)
+            if (runButton.ToggleSecondaryImage)
             {
-                // While the toggle shows its secondary image, a click means "abort". It only
+                // While the run button shows its secondary image, a click means "abort". It only
                 // raises the flag and does not touch the menu.
                 isAborted = true;
                 return;
@@ -388,15 +388,15 @@ namespace Scriptm
 
             if (slideMenu.IsMenuShown)
             {
-                slideMenu.HideMenu2(ReportStatus);
+                slideMenu.HideMenu2(StartProcessingAfterMenu);
             }
             else
             {
-                ResetProcessingUi();
+                StartProcessing();
             }
         }
 
-        private void OnFileDragDrop(object sender, DragEventArgs e)
+        private void OnGridFileDrop(object sender, DragEventArgs e)
         {
             // Only file-drop data is handled. Other dragged formats are ignored, even though
             // DragEnter and DragOver always show the Copy effect.
@@ -404,36 +404,36 @@ namespace Scriptm
                 ProcessDroppedPaths((string[])e.Data.GetData(DataFormats.FileDrop));
         }
 
-        private void OnFileDragEnter(object sender, DragEventArgs e)
+        private void OnDragEnterCopy(object sender, DragEventArgs e)
         {
             // The Copy effect is always offered, so the cursor allows a drop before the data
             // format is checked on drop.
             e.Effect = DragDropEffects.Copy;
         }
 
-        private void UpdateSelectionView(object sender, EventArgs e)
+        private void ClearClick(object sender, EventArgs e)
         {
-            // Going back to the first page empties the result table and the pending list, resets
+            // On the first page, clearing empties the result table and the listed paths, resets
             // the pie graph and sets isAborted, so any running processing is asked to stop.
             if (navigator.SelectedIndex == 0)
             {
                 dataTable.Rows.Clear();
-                pendingItems.Clear();
+                listedPaths.Clear();
                 isAborted = true;
-                imageButtonToggle.Enabled = false;
-                firstButton.Enabled = false;
+                runButton.Enabled = false;
+                clearButton.Enabled = false;
                 pieGraph.Reset();
-                ReportCurrentFile(string.Empty);
+                ShowHintText(string.Empty);
                 ShowStatusMessage("");
-                progressPanel.Visible = true;
+                emptyListPanel.Visible = true;
             }
             else
             {
                 // Any other page only clears the text boxes and the status line. The table and the
-                // pending items stay as they are.
+                // listed paths stay as they are.
+                sourceTextBox.ResetText();
+                sourceTextBox.Text = string.Empty;
                 resultTextBox.ResetText();
-                resultTextBox.Text = string.Empty;
-                firstTextBox.ResetText();
                 ShowStatusMessage("");
             }
         }
@@ -451,13 +451,13 @@ namespace Scriptm
             }
         }
 
-        private void OnFileDropReceived(object sender, DragEventArgs e)
+        private void OnEmptyListFileDrop(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 ProcessDroppedPaths((string[])e.Data.GetData(DataFormats.FileDrop));
         }
 
-        private void OnFileDragOver(object sender, DragEventArgs e)
+        private void OnDragOverCopy(object sender, DragEventArgs e)
         {
             e.Effect = DragDropEffects.Copy;
         }

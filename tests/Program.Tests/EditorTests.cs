@@ -35,8 +35,8 @@ namespace Program.Tests
             Run(() =>
             {
                 Get<KryptonRadioButton>(form, mode).Checked = true;
-                Get<KryptonTextBox>(form, "firstTextBox").Text = "";
-                Get<KryptonTextBox>(form, "resultTextBox").Text = input;
+                Get<KryptonTextBox>(form, "resultTextBox").Text = "";
+                Get<KryptonTextBox>(form, "sourceTextBox").Text = input;
                 Get<KryptonButton>(form, "actionButton").PerformClick();
             });
             return Result(form);
@@ -44,35 +44,35 @@ namespace Program.Tests
 
         internal static string Result(WEBminiForm form)
         {
-            WaitFor(() => Get<KryptonTextBox>(form, "firstTextBox").TextLength > 0);
-            return Run(() => Get<KryptonTextBox>(form, "firstTextBox").Text);
+            WaitFor(() => Get<KryptonTextBox>(form, "resultTextBox").TextLength > 0);
+            return Run(() => Get<KryptonTextBox>(form, "resultTextBox").Text);
         }
 
         [Fact]
         public void CompressesJavaScriptWithTheChosenOptions()
         {
-            string renamed = RunEditor(form, "radioButtonTertiary", Script);
+            string renamed = RunEditor(form, "radioCompressJavaScript", Script);
             Assert.InRange(renamed.Length, 1, Script.Length - 20);
             Assert.DoesNotContain("total", renamed);
 
             Config.Instance.ObfuscateJavascript = false;
-            Assert.Contains("total", RunEditor(form, "radioButtonTertiary", Script));
+            Assert.Contains("total", RunEditor(form, "radioCompressJavaScript", Script));
         }
 
         [Fact]
         public void CompressesStyleSheetsWithTheChosenOptions()
         {
             const string sheet = "body\n{\n    /* page */\n    margin: 0px;\n}\n";
-            Assert.Equal("body{margin:0}", RunEditor(form, "radioA", sheet));
+            Assert.Equal("body{margin:0}", RunEditor(form, "radioCompressCss", sheet));
 
             Config.Instance.RemoveComments = false;
-            Assert.Contains("/* page */", RunEditor(form, "radioA", sheet));
+            Assert.Contains("/* page */", RunEditor(form, "radioCompressCss", sheet));
         }
 
         [Fact]
         public void BeautifiesJavaScriptWithFourSpaces()
         {
-            string pretty = RunEditor(form, "radioB", "function f(a){if(a){return a+1}}");
+            string pretty = RunEditor(form, "radioBeautifyJavaScript", "function f(a){if(a){return a+1}}");
 
             Assert.Contains("\n    if (a) {\n        return a + 1", pretty.Replace("\r\n", "\n"));
         }
@@ -84,20 +84,20 @@ namespace Program.Tests
             File.WriteAllText(path, Script);
             var data = new DataObject(DataFormats.FileDrop, new[] { path });
 
-            Raise(Get<KryptonTextBox>(form, "resultTextBox"), "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy));
+            Raise(Get<KryptonTextBox>(form, "sourceTextBox"), "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy));
 
             Assert.DoesNotContain("total", Result(form));
-            Assert.Equal(Script, Run(() => Get<KryptonTextBox>(form, "resultTextBox").Text));
+            Assert.Equal(Script, Run(() => Get<KryptonTextBox>(form, "sourceTextBox").Text));
         }
 
         [Fact]
         public void ClearButtonEmptiesTheEditor()
         {
-            RunEditor(form, "radioButtonTertiary", Script);
+            RunEditor(form, "radioCompressJavaScript", Script);
 
-            Raise(Get<VXNImageButton>(form, "firstButton"), "OnClick", EventArgs.Empty);
+            Raise(Get<VXNImageButton>(form, "clearButton"), "OnClick", EventArgs.Empty);
 
-            Assert.Equal("", Run(() => Get<KryptonTextBox>(form, "resultTextBox").Text + Get<KryptonTextBox>(form, "firstTextBox").Text));
+            Assert.Equal("", Run(() => Get<KryptonTextBox>(form, "sourceTextBox").Text + Get<KryptonTextBox>(form, "resultTextBox").Text));
         }
 
         [Theory]
@@ -108,8 +108,8 @@ namespace Program.Tests
             Config.Instance.ObfuscateJavascript = false;
             Run(() =>
             {
-                Get<KryptonTextBox>(form, "firstTextBox").Text = "before";
-                Get<KryptonTextBox>(form, "resultTextBox").Text = input;
+                Get<KryptonTextBox>(form, "resultTextBox").Text = "before";
+                Get<KryptonTextBox>(form, "sourceTextBox").Text = input;
                 Get<KryptonButton>(form, "actionButton").PerformClick();
             });
             if (input.Length > 0)
@@ -121,7 +121,7 @@ namespace Program.Tests
             Thread.Sleep(500);
             lock (Get<object>(form, "syncLock"))
             {
-                Assert.Equal("before", Run(() => Get<KryptonTextBox>(form, "firstTextBox").Text));
+                Assert.Equal("before", Run(() => Get<KryptonTextBox>(form, "resultTextBox").Text));
             }
             // An empty input ends before the options are handed to the compressor.
             Assert.Equal(input.Length > 0, !Get<Yahoo.Yui.Compressor.JavaScriptCompressor>(form, "javaScriptCompressor").ObfuscateJavascript);

@@ -55,12 +55,12 @@ namespace Program.Tests
             var form = OpenWindow();
             var panel = Get<MenuPanel>(form, "menuPanel");
             Run(() => Get<KryptonNavigator>(form, "navigator").SelectedIndex = 1);
-            Assert.DoesNotContain("total", EditorTests.RunEditor(form, "radioButtonTertiary", EditorTests.Script));
+            Assert.DoesNotContain("total", EditorTests.RunEditor(form, "radioCompressJavaScript", EditorTests.Script));
             Raise(Get<VXNImageButton>(form, "imageButtonMenu"), "OnClick", EventArgs.Empty);
             WaitFor(() => Get<VXNCheckBox>(panel, "vxnCheckBox7").Checked);
 
             Run(() => Get<VXNCheckBox>(panel, "vxnCheckBox7").Checked = false);
-            WaitFor(() => Get<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(form, "firstTextBox").Text.Contains("total"));
+            WaitFor(() => Get<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(form, "resultTextBox").Text.Contains("total"));
 
             Run(() => Get<VXNCheckBox>(panel, "vxnCheckBox5").Checked = true);
             Assert.Equal(0.95, Run(() => form.Opacity), 2);

@@ -27,8 +27,8 @@ namespace Program.Tests
             var form = OpenWindow();
             WaitFor(() => MenuRows(form).Length == 2);
 
-            Assert.True(Run(() => Get<Panel>(form, "panelPlaceholder").Visible && Get<VXNImageButton>(form, "cancelButton").Visible
-                && Get<VXNImageButton>(form, "imageButtonToggle").Visible && Get<VXNImageButton>(form, "firstButton").Visible));
+            Assert.True(Run(() => Get<Panel>(form, "toolbarPanel").Visible && Get<VXNImageButton>(form, "addFilesButton").Visible
+                && Get<VXNImageButton>(form, "runButton").Visible && Get<VXNImageButton>(form, "clearButton").Visible));
             Assert.Same(Get<Control>(form, "slideMenu"), Get<MenuPanel>(form, "menuPanel").Parent.Parent);
             Assert.True(Get<VXNImageButton>(form, "imageButtonMenu").ToggleSecondaryImage);
             Assert.Equal(Color.FromArgb(192, 0, 0), Run(() => MenuRows(form)[0].BackColor));
@@ -107,8 +107,8 @@ namespace Program.Tests
         {
             var form = OpenWindow();
             var navigator = Get<KryptonNavigator>(form, "navigator");
-            var run = Get<VXNImageButton>(form, "imageButtonToggle");
-            var clear = Get<VXNImageButton>(form, "firstButton");
+            var run = Get<VXNImageButton>(form, "runButton");
+            var clear = Get<VXNImageButton>(form, "clearButton");
 
             Run(() => navigator.SelectedIndex = 1);
             Assert.False(run.VisibleButton);
@@ -133,11 +133,11 @@ namespace Program.Tests
             File.WriteAllText(sheet, "body\n{\n    /* page */\n    margin: 0px;\n}\n");
             var form = OpenWindow();
             var table = Get<DataTable>(form, "dataTable");
-            var page = Get<KryptonPage>(form, "contentPage");
+            var page = Get<KryptonPage>(form, "editorPage");
             Run(() => table.Rows.Add("a.css", new FileInfo(sheet).Length, DBNull.Value, "", sheet, ""));
 
-            Raise(Get<VXNImageButton>(form, "imageButtonToggle"), "OnClick", EventArgs.Empty);
-            WaitFor(() => !(table.Rows[0][2] is DBNull) && Get<VXNImageButton>(form, "cancelButton").EnabledButton);
+            Raise(Get<VXNImageButton>(form, "runButton"), "OnClick", EventArgs.Empty);
+            WaitFor(() => !(table.Rows[0][2] is DBNull) && Get<VXNImageButton>(form, "addFilesButton").EnabledButton);
 
             Assert.InRange((long)table.Rows[0][2], 1, (long)table.Rows[0][1] - 1);
             Assert.True(page.Visible);
