@@ -29,44 +29,44 @@ namespace Scriptm
 
         private IContainer components;
 
-        private KryptonLabel ExecuteJSLabel;
+        private KryptonLabel cssLabel;
 
         private KryptonLabel generalLabel;
 
-        private KryptonLabel JSPackerLabel;
+        private KryptonLabel javaScriptLabel;
 
-        private Panel layoutPanel1;
+        private Panel javaScriptPanel;
 
-        private Panel optionPanel1;
+        private Panel cssPanel;
 
-        private Panel optionPanel2;
+        private Panel generalPanel;
 
         private EltavelBanner eltavelBanner1;
 
-        private VXNCheckBox SaveToolbarConfigChkBtn;
+        private VXNCheckBox overwriteCheckBox;
 
-        private Panel ScriptMToolPanel;
-        private ToolTip ToolTipInternetExplorerHistory;
+        private Panel titlePanel;
+        private ToolTip toolTip;
 
-        private VXNAutoScaleLabel versionL1b;
+        private VXNAutoScaleLabel versionLabel;
 
-        private VXNCheckBox vxnCheckBox1;
+        private VXNCheckBox preserveSemicolonsCheckBox;
 
-        private VXNCheckBox vxnCheckBox2;
+        private VXNCheckBox loadMiniFileCheckBox;
 
-        private VXNCheckBox vxnCheckBox3;
+        private VXNCheckBox removeCommentsCheckBox;
 
-        private VXNCheckBox vxnCheckBox4;
+        private VXNCheckBox latestPathCheckBox;
 
-        private VXNCheckBox vxnCheckBox5;
+        private VXNCheckBox transparencyCheckBox;
 
-        private VXNCheckBox vxnCheckBox6;
+        private VXNCheckBox disableOptimizationsCheckBox;
 
-        private VXNCheckBox vxnCheckBox7;
+        private VXNCheckBox obfuscateCheckBox;
 
-        private VXNImageButton vxnImageButton1;
+        private VXNImageButton closeButton;
 
-        private VXNAutoScaleLabel vxnLabel1;
+        private VXNAutoScaleLabel titleLabel;
 
         public MenuPanel()
         {
@@ -115,14 +115,14 @@ namespace Scriptm
         private void MenuPanel_Load(object sender, EventArgs e)
         {
             /* select saved setting: start */
-            vxnCheckBox6.Checked = Config.Instance.DisableOptimizations;
-            vxnCheckBox4.Checked = Config.Instance.LatestPath;
-            SaveToolbarConfigChkBtn.Checked = Config.Instance.Overwrite;
-            vxnCheckBox1.Checked = Config.Instance.PreserveAllSemicolons;
-            vxnCheckBox2.Checked = Config.Instance.LoadMiniFile;
-            vxnCheckBox5.Checked = Config.Instance.TransparencyEffect;
-            vxnCheckBox7.Checked = Config.Instance.ObfuscateJavascript;
-            vxnCheckBox3.Checked = Config.Instance.RemoveComments;
+            disableOptimizationsCheckBox.Checked = Config.Instance.DisableOptimizations;
+            latestPathCheckBox.Checked = Config.Instance.LatestPath;
+            overwriteCheckBox.Checked = Config.Instance.Overwrite;
+            preserveSemicolonsCheckBox.Checked = Config.Instance.PreserveAllSemicolons;
+            loadMiniFileCheckBox.Checked = Config.Instance.LoadMiniFile;
+            transparencyCheckBox.Checked = Config.Instance.TransparencyEffect;
+            obfuscateCheckBox.Checked = Config.Instance.ObfuscateJavascript;
+            removeCommentsCheckBox.Checked = Config.Instance.RemoveComments;
             /* select saved setting: end */
 
             this.SuspendLayout();
@@ -131,20 +131,19 @@ namespace Scriptm
             Graphics g = CreateGraphics();
             // Only the three section header labels get their font resized here; the checkboxes
             // keep their designer fonts.
-            ComponentFactory.Krypton.Toolkit.KryptonLabel targetControl = JSPackerLabel;
-            Font font = targetControl.Font;
-            double num;
+            Font font = javaScriptLabel.Font;
+            double divisor;
 
             try
             {
                 // The font size is divided by a value that grows with the screen's horizontal DPI,
                 // so the headers get smaller as DPI rises. AutoScaleMode is None, so nothing else
                 // scales them.
-                num = ((int)g.DpiX + EmbeddedData.GetInt(0)) / EmbeddedData.GetDouble(0);
-                Font font2 = new Font(font.Name, (float)(font.Size * (EmbeddedData.GetDouble(2) / num)));
-                this.JSPackerLabel.Font = font2;
+                divisor = ((int)g.DpiX + EmbeddedData.GetInt(0)) / EmbeddedData.GetDouble(0);
+                Font font2 = new Font(font.Name, (float)(font.Size * (EmbeddedData.GetDouble(2) / divisor)));
+                this.javaScriptLabel.Font = font2;
                 this.generalLabel.Font = font2;
-                this.ExecuteJSLabel.Font = font2;
+                this.cssLabel.Font = font2;
             }
             finally
             {
@@ -152,16 +151,16 @@ namespace Scriptm
                 // CreateGraphics hands over a native device context.
                 if (g != null)
                 {
-                    ((System.IDisposable)(g)).Dispose();
+                    g.Dispose();
                 }
             }
             /* dpi X correction: end */
 
-            int isJapanese = VXNGlobalizationUtil.getLangCd() == VXNGlobalizationUtil.LANG_JP ? 0 : 1;
+            int nonJapanese = VXNGlobalizationUtil.getLangCd() == VXNGlobalizationUtil.LANG_JP ? 0 : 1;
 
-            // The value is 0 for Japanese, despite its name. So only a Japanese UI language sets
-            // these two banner links; other languages keep whatever the banner already holds.
-            if (0 == isJapanese)
+            // The value is 0 for Japanese, so only a Japanese UI language sets these two banner
+            // links; other languages keep whatever the banner already holds.
+            if (0 == nonJapanese)
             {
                 this.eltavelBanner1.FileBugUri = "https://goo.gl/Sq2lm0";
                 this.eltavelBanner1.VoralentUri = "http://goo.gl/LuY7eu";
@@ -218,8 +217,7 @@ namespace Scriptm
         /// </summary>
         public void PanelShown()
         {
-            EltavelBanner panel = eltavelBanner1;
-            panel.ShowIcons();
+            eltavelBanner1.ShowIcons();
 
             if (!initialized) { initialized = true; }
         }
@@ -227,34 +225,34 @@ namespace Scriptm
         /// <summary>
         /// Saved without raising ChangeOption.
         /// </summary>
-        private void vxnCheckBox4_CheckStatusChanged(object sender, EventArgs e)
+        private void latestPathCheckBox_CheckStatusChanged(object sender, EventArgs e)
         {
-            Config.Instance.LatestPath = vxnCheckBox4.Checked;
+            Config.Instance.LatestPath = latestPathCheckBox.Checked;
         }
 
-        private void vxnCheckBox3_CheckStatusChanged(object sender, EventArgs e)
+        private void removeCommentsCheckBox_CheckStatusChanged(object sender, EventArgs e)
         {
-            Config.Instance.RemoveComments = vxnCheckBox3.Checked;
+            Config.Instance.RemoveComments = removeCommentsCheckBox.Checked;
             OnChangeOption();
 
         }
 
-        private void vxnCheckBox1_CheckStatusChanged(object sender, EventArgs e)
+        private void preserveSemicolonsCheckBox_CheckStatusChanged(object sender, EventArgs e)
         {
-            Config.Instance.PreserveAllSemicolons = vxnCheckBox1.Checked;
+            Config.Instance.PreserveAllSemicolons = preserveSemicolonsCheckBox.Checked;
             OnChangeOption();
         }
 
-        private void vxnCheckBox6_CheckStatusChanged(object sender, EventArgs e)
+        private void disableOptimizationsCheckBox_CheckStatusChanged(object sender, EventArgs e)
         {
-            Config.Instance.DisableOptimizations = vxnCheckBox6.Checked;
+            Config.Instance.DisableOptimizations = disableOptimizationsCheckBox.Checked;
             OnChangeOption();
 
         }
 
-        private void vxnCheckBox7_CheckStatusChanged(object sender, EventArgs e)
+        private void obfuscateCheckBox_CheckStatusChanged(object sender, EventArgs e)
         {
-            Config.Instance.ObfuscateJavascript = vxnCheckBox7.Checked;
+            Config.Instance.ObfuscateJavascript = obfuscateCheckBox.Checked;
             OnChangeOption();
         }
 
@@ -264,11 +262,9 @@ namespace Scriptm
         /// Config is updated before the event fires, so subscribers that read TransparencyEffect
         /// see the new value. This box raises TrasparentEffect, not ChangeOption.
         /// </summary>
-        private void vxnCheckBox5_CheckStatusChanged(object sender, EventArgs e)
+        private void transparencyCheckBox_CheckStatusChanged(object sender, EventArgs e)
         {
-            Config config = Config.Instance;
-            bool flag = vxnCheckBox5.Checked;
-            config.TransparencyEffect = flag;
+            Config.Instance.TransparencyEffect = transparencyCheckBox.Checked;
 
             if (BackgroundTransparencyChange != null)
             {
@@ -277,12 +273,12 @@ namespace Scriptm
         }
 
         /// <summary>
-        /// Keeps Config.Overwrite in step with SaveToolbarConfigChkBtn. It is saved without raising
+        /// Keeps Config.Overwrite in step with overwriteCheckBox. It is saved without raising
         /// ChangeOption.
         /// </summary>
-        private void VXNCheckChange(object sender, EventArgs e)
+        private void overwriteCheckBox_CheckStatusChanged(object sender, EventArgs e)
         {
-            Config.Instance.Overwrite = SaveToolbarConfigChkBtn.Checked;
+            Config.Instance.Overwrite = overwriteCheckBox.Checked;
         }
 
         public event EventHandler CloseMenu
@@ -316,7 +312,7 @@ namespace Scriptm
         /// Only asks the host to close the menu. Nothing happens if no one has subscribed to
         /// CloseMenu.
         /// </summary>
-        private void vxnImageButton1_Click(object sender, EventArgs e)
+        private void closeButton_Click(object sender, EventArgs e)
         {
             if (CloseMenuHandler != null)
             {
@@ -327,9 +323,9 @@ namespace Scriptm
         /// <summary>
         /// Saved without raising ChangeOption.
         /// </summary>
-        private void vxnCheckBox2_CheckStatusChanged(object sender, EventArgs e)
+        private void loadMiniFileCheckBox_CheckStatusChanged(object sender, EventArgs e)
         {
-            Config.Instance.LoadMiniFile = vxnCheckBox2.Checked;
+            Config.Instance.LoadMiniFile = loadMiniFileCheckBox.Checked;
         }
 
 
@@ -349,93 +345,93 @@ namespace Scriptm
         {
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MenuPanel));
-            this.JSPackerLabel = new KryptonLabel();
-            this.ExecuteJSLabel = new KryptonLabel();
-            this.layoutPanel1 = new Panel();
-            this.vxnCheckBox7 = new VXNCheckBox();
-            this.vxnCheckBox6 = new VXNCheckBox();
-            this.vxnCheckBox1 = new VXNCheckBox();
+            this.javaScriptLabel = new KryptonLabel();
+            this.cssLabel = new KryptonLabel();
+            this.javaScriptPanel = new Panel();
+            this.obfuscateCheckBox = new VXNCheckBox();
+            this.disableOptimizationsCheckBox = new VXNCheckBox();
+            this.preserveSemicolonsCheckBox = new VXNCheckBox();
             this.generalLabel = new KryptonLabel();
-            this.ScriptMToolPanel = new Panel();
-            this.vxnImageButton1 = new VXNImageButton();
-            this.versionL1b = new VXNAutoScaleLabel();
-            this.vxnLabel1 = new VXNAutoScaleLabel();
-            this.ToolTipInternetExplorerHistory = new System.Windows.Forms.ToolTip(components);
-            this.vxnCheckBox2 = new VXNCheckBox();
-            this.SaveToolbarConfigChkBtn = new VXNCheckBox();
-            this.vxnCheckBox5 = new VXNCheckBox();
-            this.vxnCheckBox3 = new VXNCheckBox();
-            this.vxnCheckBox4 = new VXNCheckBox();
-            this.optionPanel1 = new Panel();
-            this.optionPanel2 = new Panel();
+            this.titlePanel = new Panel();
+            this.closeButton = new VXNImageButton();
+            this.versionLabel = new VXNAutoScaleLabel();
+            this.titleLabel = new VXNAutoScaleLabel();
+            this.toolTip = new System.Windows.Forms.ToolTip(components);
+            this.loadMiniFileCheckBox = new VXNCheckBox();
+            this.overwriteCheckBox = new VXNCheckBox();
+            this.transparencyCheckBox = new VXNCheckBox();
+            this.removeCommentsCheckBox = new VXNCheckBox();
+            this.latestPathCheckBox = new VXNCheckBox();
+            this.cssPanel = new Panel();
+            this.generalPanel = new Panel();
             this.eltavelBanner1 = new EltavelBanner();
-            this.layoutPanel1.SuspendLayout();
-            this.ScriptMToolPanel.SuspendLayout();
-            this.optionPanel1.SuspendLayout();
-            this.optionPanel2.SuspendLayout();
+            this.javaScriptPanel.SuspendLayout();
+            this.titlePanel.SuspendLayout();
+            this.cssPanel.SuspendLayout();
+            this.generalPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // JSPackerLabel
+            // javaScriptLabel
             // 
-            resources.ApplyResources(this.JSPackerLabel, ResourceLoader.LookupString(29978));
-            this.JSPackerLabel.Name = ResourceLoader.LookupString(29978);
-            this.JSPackerLabel.StateCommon.ShortText.Color1 = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.JSPackerLabel.StateCommon.ShortText.Font = new Font(ResourceLoader.LookupString(30188), EmbeddedData.GetFloat(1), FontStyle.Regular, (GraphicsUnit)EmbeddedData.GetInt(6), ((byte)(0)));
-            this.JSPackerLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(30150));
+            resources.ApplyResources(this.javaScriptLabel, ResourceLoader.LookupString(29978));
+            this.javaScriptLabel.Name = ResourceLoader.LookupString(29978);
+            this.javaScriptLabel.StateCommon.ShortText.Color1 = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.javaScriptLabel.StateCommon.ShortText.Font = new Font(ResourceLoader.LookupString(30188), EmbeddedData.GetFloat(1), FontStyle.Regular, (GraphicsUnit)EmbeddedData.GetInt(6), ((byte)(0)));
+            this.javaScriptLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(30150));
             // 
-            // ExecuteJSLabel
+            // cssLabel
             // 
-            resources.ApplyResources(this.ExecuteJSLabel, ResourceLoader.LookupString(30197));
-            this.ExecuteJSLabel.Name = ResourceLoader.LookupString(30197);
-            this.ExecuteJSLabel.StateCommon.ShortText.Color1 = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.ExecuteJSLabel.StateCommon.ShortText.Font = new Font(ResourceLoader.LookupString(30188), EmbeddedData.GetFloat(1), FontStyle.Regular, (GraphicsUnit)EmbeddedData.GetInt(6), ((byte)(0)));
-            this.ExecuteJSLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(29937));
+            resources.ApplyResources(this.cssLabel, ResourceLoader.LookupString(30197));
+            this.cssLabel.Name = ResourceLoader.LookupString(30197);
+            this.cssLabel.StateCommon.ShortText.Color1 = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.cssLabel.StateCommon.ShortText.Font = new Font(ResourceLoader.LookupString(30188), EmbeddedData.GetFloat(1), FontStyle.Regular, (GraphicsUnit)EmbeddedData.GetInt(6), ((byte)(0)));
+            this.cssLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(29937));
             // 
-            // layoutPanel1
+            // javaScriptPanel
             // 
-            this.layoutPanel1.BackColor = Color.FromArgb(EmbeddedData.GetInt(25), EmbeddedData.GetInt(25), EmbeddedData.GetInt(26));
-            this.layoutPanel1.Controls.Add(this.vxnCheckBox7);
-            this.layoutPanel1.Controls.Add(this.vxnCheckBox6);
-            this.layoutPanel1.Controls.Add(this.JSPackerLabel);
-            this.layoutPanel1.Controls.Add(this.vxnCheckBox1);
-            resources.ApplyResources(this.layoutPanel1, ResourceLoader.LookupString(30395));
-            this.layoutPanel1.Name = ResourceLoader.LookupString(30395);
+            this.javaScriptPanel.BackColor = Color.FromArgb(EmbeddedData.GetInt(25), EmbeddedData.GetInt(25), EmbeddedData.GetInt(26));
+            this.javaScriptPanel.Controls.Add(this.obfuscateCheckBox);
+            this.javaScriptPanel.Controls.Add(this.disableOptimizationsCheckBox);
+            this.javaScriptPanel.Controls.Add(this.javaScriptLabel);
+            this.javaScriptPanel.Controls.Add(this.preserveSemicolonsCheckBox);
+            resources.ApplyResources(this.javaScriptPanel, ResourceLoader.LookupString(30395));
+            this.javaScriptPanel.Name = ResourceLoader.LookupString(30395);
             // 
-            // vxnCheckBox7
+            // obfuscateCheckBox
             // 
-            this.vxnCheckBox7.AutoValidate = AutoValidate.Disable;
-            this.vxnCheckBox7.CausesValidation = false;
-            resources.ApplyResources(this.vxnCheckBox7, ResourceLoader.LookupString(30338));
-            this.vxnCheckBox7.DisabledColor = Color.DimGray;
-            this.vxnCheckBox7.ForeColor = Color.White;
-            this.vxnCheckBox7.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.vxnCheckBox7.Name = ResourceLoader.LookupString(30338);
-            this.ToolTipInternetExplorerHistory.SetToolTip(this.vxnCheckBox7, resources.GetString(ResourceLoader.LookupString(30172)));
-            this.vxnCheckBox7.CheckStatusChanged += new EventHandler(this.vxnCheckBox7_CheckStatusChanged);
+            this.obfuscateCheckBox.AutoValidate = AutoValidate.Disable;
+            this.obfuscateCheckBox.CausesValidation = false;
+            resources.ApplyResources(this.obfuscateCheckBox, ResourceLoader.LookupString(30338));
+            this.obfuscateCheckBox.DisabledColor = Color.DimGray;
+            this.obfuscateCheckBox.ForeColor = Color.White;
+            this.obfuscateCheckBox.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.obfuscateCheckBox.Name = ResourceLoader.LookupString(30338);
+            this.toolTip.SetToolTip(this.obfuscateCheckBox, resources.GetString(ResourceLoader.LookupString(30172)));
+            this.obfuscateCheckBox.CheckStatusChanged += new EventHandler(this.obfuscateCheckBox_CheckStatusChanged);
             // 
-            // vxnCheckBox6
+            // disableOptimizationsCheckBox
             // 
-            this.vxnCheckBox6.AutoValidate = AutoValidate.Disable;
-            this.vxnCheckBox6.CausesValidation = false;
-            resources.ApplyResources(this.vxnCheckBox6, ResourceLoader.LookupString(30617));
-            this.vxnCheckBox6.DisabledColor = Color.DimGray;
-            this.vxnCheckBox6.ForeColor = Color.White;
-            this.vxnCheckBox6.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.vxnCheckBox6.Name = ResourceLoader.LookupString(30617);
-            this.ToolTipInternetExplorerHistory.SetToolTip(this.vxnCheckBox6, resources.GetString(ResourceLoader.LookupString(30320)));
-            this.vxnCheckBox6.CheckStatusChanged += new EventHandler(this.vxnCheckBox6_CheckStatusChanged);
+            this.disableOptimizationsCheckBox.AutoValidate = AutoValidate.Disable;
+            this.disableOptimizationsCheckBox.CausesValidation = false;
+            resources.ApplyResources(this.disableOptimizationsCheckBox, ResourceLoader.LookupString(30617));
+            this.disableOptimizationsCheckBox.DisabledColor = Color.DimGray;
+            this.disableOptimizationsCheckBox.ForeColor = Color.White;
+            this.disableOptimizationsCheckBox.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.disableOptimizationsCheckBox.Name = ResourceLoader.LookupString(30617);
+            this.toolTip.SetToolTip(this.disableOptimizationsCheckBox, resources.GetString(ResourceLoader.LookupString(30320)));
+            this.disableOptimizationsCheckBox.CheckStatusChanged += new EventHandler(this.disableOptimizationsCheckBox_CheckStatusChanged);
             // 
-            // vxnCheckBox1
+            // preserveSemicolonsCheckBox
             // 
-            this.vxnCheckBox1.AutoValidate = AutoValidate.Disable;
-            this.vxnCheckBox1.CausesValidation = false;
-            resources.ApplyResources(this.vxnCheckBox1, ResourceLoader.LookupString(30291));
-            this.vxnCheckBox1.DisabledColor = Color.DimGray;
-            this.vxnCheckBox1.ForeColor = Color.White;
-            this.vxnCheckBox1.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.vxnCheckBox1.Name = ResourceLoader.LookupString(30291);
-            this.ToolTipInternetExplorerHistory.SetToolTip(this.vxnCheckBox1, resources.GetString(ResourceLoader.LookupString(30364)));
-            this.vxnCheckBox1.CheckStatusChanged += new EventHandler(this.vxnCheckBox1_CheckStatusChanged);
+            this.preserveSemicolonsCheckBox.AutoValidate = AutoValidate.Disable;
+            this.preserveSemicolonsCheckBox.CausesValidation = false;
+            resources.ApplyResources(this.preserveSemicolonsCheckBox, ResourceLoader.LookupString(30291));
+            this.preserveSemicolonsCheckBox.DisabledColor = Color.DimGray;
+            this.preserveSemicolonsCheckBox.ForeColor = Color.White;
+            this.preserveSemicolonsCheckBox.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.preserveSemicolonsCheckBox.Name = ResourceLoader.LookupString(30291);
+            this.toolTip.SetToolTip(this.preserveSemicolonsCheckBox, resources.GetString(ResourceLoader.LookupString(30364)));
+            this.preserveSemicolonsCheckBox.CheckStatusChanged += new EventHandler(this.preserveSemicolonsCheckBox_CheckStatusChanged);
             // 
             // generalLabel
             // 
@@ -445,120 +441,120 @@ namespace Scriptm
             this.generalLabel.StateCommon.ShortText.Font = new Font(ResourceLoader.LookupString(30188), EmbeddedData.GetFloat(1), FontStyle.Regular, (GraphicsUnit)EmbeddedData.GetInt(6), ((byte)(0)));
             this.generalLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(29910));
             // 
-            // ScriptMToolPanel
+            // titlePanel
             // 
-            this.ScriptMToolPanel.BackColor = Color.FromArgb(EmbeddedData.GetInt(25), EmbeddedData.GetInt(25), EmbeddedData.GetInt(26));
-            this.ScriptMToolPanel.Controls.Add(this.versionL1b);
-            this.ScriptMToolPanel.Controls.Add(this.vxnLabel1);
-            this.ScriptMToolPanel.Controls.Add(this.vxnImageButton1);
-            resources.ApplyResources(this.ScriptMToolPanel, ResourceLoader.LookupString(30028));
-            this.ScriptMToolPanel.Name = ResourceLoader.LookupString(30028);
+            this.titlePanel.BackColor = Color.FromArgb(EmbeddedData.GetInt(25), EmbeddedData.GetInt(25), EmbeddedData.GetInt(26));
+            this.titlePanel.Controls.Add(this.versionLabel);
+            this.titlePanel.Controls.Add(this.titleLabel);
+            this.titlePanel.Controls.Add(this.closeButton);
+            resources.ApplyResources(this.titlePanel, ResourceLoader.LookupString(30028));
+            this.titlePanel.Name = ResourceLoader.LookupString(30028);
             // 
-            // vxnImageButton1
+            // closeButton
             // 
-            resources.ApplyResources(this.vxnImageButton1, ResourceLoader.LookupString(30039));
-            this.vxnImageButton1.BackColor = Color.Transparent;
-            this.vxnImageButton1.EnableAutoGrayScale = false;
-            this.vxnImageButton1.MouseDownStateImage = Scriptm.Properties.Resources.Picture3();
-            this.vxnImageButton1.MouseDownStateImage2ND = (Image)resources.GetObject(ResourceLoader.LookupString(30044));
-            this.vxnImageButton1.MouseNormalStateImage = Scriptm.Properties.Resources.Picture1();
-            this.vxnImageButton1.MouseNormalStateImage2ND = (Image)resources.GetObject(ResourceLoader.LookupString(30012));
-            this.vxnImageButton1.MouseOverStateImage = Scriptm.Properties.Resources.Picture2();
-            this.vxnImageButton1.MouseOverStateImage2ND = (Image)resources.GetObject(ResourceLoader.LookupString(30089));
-            this.vxnImageButton1.Name = ResourceLoader.LookupString(30039);
-            this.ToolTipInternetExplorerHistory.SetToolTip(this.vxnImageButton1, resources.GetString(ResourceLoader.LookupString(29801)));
-            this.vxnImageButton1.Click += new EventHandler(this.vxnImageButton1_Click);
+            resources.ApplyResources(this.closeButton, ResourceLoader.LookupString(30039));
+            this.closeButton.BackColor = Color.Transparent;
+            this.closeButton.EnableAutoGrayScale = false;
+            this.closeButton.MouseDownStateImage = Scriptm.Properties.Resources.Picture3();
+            this.closeButton.MouseDownStateImage2ND = (Image)resources.GetObject(ResourceLoader.LookupString(30044));
+            this.closeButton.MouseNormalStateImage = Scriptm.Properties.Resources.Picture1();
+            this.closeButton.MouseNormalStateImage2ND = (Image)resources.GetObject(ResourceLoader.LookupString(30012));
+            this.closeButton.MouseOverStateImage = Scriptm.Properties.Resources.Picture2();
+            this.closeButton.MouseOverStateImage2ND = (Image)resources.GetObject(ResourceLoader.LookupString(30089));
+            this.closeButton.Name = ResourceLoader.LookupString(30039);
+            this.toolTip.SetToolTip(this.closeButton, resources.GetString(ResourceLoader.LookupString(29801)));
+            this.closeButton.Click += new EventHandler(this.closeButton_Click);
             // 
-            // versionL1b
+            // versionLabel
             // 
-            resources.ApplyResources(this.versionL1b, ResourceLoader.LookupString(29766));
-            this.versionL1b.ForeColor = Color.DarkGray;
-            this.versionL1b.Name = ResourceLoader.LookupString(29766);
+            resources.ApplyResources(this.versionLabel, ResourceLoader.LookupString(29766));
+            this.versionLabel.ForeColor = Color.DarkGray;
+            this.versionLabel.Name = ResourceLoader.LookupString(29766);
             // 
-            // vxnLabel1
+            // titleLabel
             // 
-            resources.ApplyResources(this.vxnLabel1, ResourceLoader.LookupString(30219));
-            this.vxnLabel1.ForeColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.vxnLabel1.Name = ResourceLoader.LookupString(30219);
+            resources.ApplyResources(this.titleLabel, ResourceLoader.LookupString(30219));
+            this.titleLabel.ForeColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.titleLabel.Name = ResourceLoader.LookupString(30219);
             // 
-            // vxnCheckBox2
+            // loadMiniFileCheckBox
             // 
-            this.vxnCheckBox2.AutoValidate = AutoValidate.Disable;
-            this.vxnCheckBox2.CausesValidation = false;
-            resources.ApplyResources(this.vxnCheckBox2, ResourceLoader.LookupString(30438));
-            this.vxnCheckBox2.DisabledColor = Color.DimGray;
-            this.vxnCheckBox2.ForeColor = Color.White;
-            this.vxnCheckBox2.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.vxnCheckBox2.Name = ResourceLoader.LookupString(30438);
-            this.ToolTipInternetExplorerHistory.SetToolTip(this.vxnCheckBox2, resources.GetString(ResourceLoader.LookupString(30142)));
-            this.vxnCheckBox2.CheckStatusChanged += new EventHandler(this.vxnCheckBox2_CheckStatusChanged);
+            this.loadMiniFileCheckBox.AutoValidate = AutoValidate.Disable;
+            this.loadMiniFileCheckBox.CausesValidation = false;
+            resources.ApplyResources(this.loadMiniFileCheckBox, ResourceLoader.LookupString(30438));
+            this.loadMiniFileCheckBox.DisabledColor = Color.DimGray;
+            this.loadMiniFileCheckBox.ForeColor = Color.White;
+            this.loadMiniFileCheckBox.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.loadMiniFileCheckBox.Name = ResourceLoader.LookupString(30438);
+            this.toolTip.SetToolTip(this.loadMiniFileCheckBox, resources.GetString(ResourceLoader.LookupString(30142)));
+            this.loadMiniFileCheckBox.CheckStatusChanged += new EventHandler(this.loadMiniFileCheckBox_CheckStatusChanged);
             // 
-            // SaveToolbarConfigChkBtn
+            // overwriteCheckBox
             // 
-            this.SaveToolbarConfigChkBtn.AutoValidate = AutoValidate.Disable;
-            this.SaveToolbarConfigChkBtn.CausesValidation = false;
-            resources.ApplyResources(this.SaveToolbarConfigChkBtn, ResourceLoader.LookupString(30251));
-            this.SaveToolbarConfigChkBtn.DisabledColor = Color.DimGray;
-            this.SaveToolbarConfigChkBtn.ForeColor = Color.White;
-            this.SaveToolbarConfigChkBtn.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.SaveToolbarConfigChkBtn.Name = ResourceLoader.LookupString(30251);
-            this.ToolTipInternetExplorerHistory.SetToolTip(this.SaveToolbarConfigChkBtn, resources.GetString(ResourceLoader.LookupString(30271)));
-            this.SaveToolbarConfigChkBtn.CheckStatusChanged += new EventHandler(this.VXNCheckChange);
+            this.overwriteCheckBox.AutoValidate = AutoValidate.Disable;
+            this.overwriteCheckBox.CausesValidation = false;
+            resources.ApplyResources(this.overwriteCheckBox, ResourceLoader.LookupString(30251));
+            this.overwriteCheckBox.DisabledColor = Color.DimGray;
+            this.overwriteCheckBox.ForeColor = Color.White;
+            this.overwriteCheckBox.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.overwriteCheckBox.Name = ResourceLoader.LookupString(30251);
+            this.toolTip.SetToolTip(this.overwriteCheckBox, resources.GetString(ResourceLoader.LookupString(30271)));
+            this.overwriteCheckBox.CheckStatusChanged += new EventHandler(this.overwriteCheckBox_CheckStatusChanged);
             // 
-            // vxnCheckBox5
+            // transparencyCheckBox
             // 
-            this.vxnCheckBox5.AutoValidate = AutoValidate.Disable;
-            this.vxnCheckBox5.CausesValidation = false;
-            resources.ApplyResources(this.vxnCheckBox5, ResourceLoader.LookupString(30662));
-            this.vxnCheckBox5.DisabledColor = Color.DimGray;
-            this.vxnCheckBox5.ForeColor = Color.White;
-            this.vxnCheckBox5.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.vxnCheckBox5.Name = ResourceLoader.LookupString(30662);
-            this.ToolTipInternetExplorerHistory.SetToolTip(this.vxnCheckBox5, resources.GetString(ResourceLoader.LookupString(30664)));
-            this.vxnCheckBox5.CheckStatusChanged += new EventHandler(this.vxnCheckBox5_CheckStatusChanged);
+            this.transparencyCheckBox.AutoValidate = AutoValidate.Disable;
+            this.transparencyCheckBox.CausesValidation = false;
+            resources.ApplyResources(this.transparencyCheckBox, ResourceLoader.LookupString(30662));
+            this.transparencyCheckBox.DisabledColor = Color.DimGray;
+            this.transparencyCheckBox.ForeColor = Color.White;
+            this.transparencyCheckBox.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.transparencyCheckBox.Name = ResourceLoader.LookupString(30662);
+            this.toolTip.SetToolTip(this.transparencyCheckBox, resources.GetString(ResourceLoader.LookupString(30664)));
+            this.transparencyCheckBox.CheckStatusChanged += new EventHandler(this.transparencyCheckBox_CheckStatusChanged);
             // 
-            // vxnCheckBox3
+            // removeCommentsCheckBox
             // 
-            this.vxnCheckBox3.AutoValidate = AutoValidate.Disable;
-            this.vxnCheckBox3.CausesValidation = false;
-            resources.ApplyResources(this.vxnCheckBox3, ResourceLoader.LookupString(30441));
-            this.vxnCheckBox3.DisabledColor = Color.DimGray;
-            this.vxnCheckBox3.ForeColor = Color.White;
-            this.vxnCheckBox3.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.vxnCheckBox3.Name = ResourceLoader.LookupString(30441);
-            this.ToolTipInternetExplorerHistory.SetToolTip(this.vxnCheckBox3, resources.GetString(ResourceLoader.LookupString(30406)));
-            this.vxnCheckBox3.CheckStatusChanged += new EventHandler(this.vxnCheckBox3_CheckStatusChanged);
+            this.removeCommentsCheckBox.AutoValidate = AutoValidate.Disable;
+            this.removeCommentsCheckBox.CausesValidation = false;
+            resources.ApplyResources(this.removeCommentsCheckBox, ResourceLoader.LookupString(30441));
+            this.removeCommentsCheckBox.DisabledColor = Color.DimGray;
+            this.removeCommentsCheckBox.ForeColor = Color.White;
+            this.removeCommentsCheckBox.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.removeCommentsCheckBox.Name = ResourceLoader.LookupString(30441);
+            this.toolTip.SetToolTip(this.removeCommentsCheckBox, resources.GetString(ResourceLoader.LookupString(30406)));
+            this.removeCommentsCheckBox.CheckStatusChanged += new EventHandler(this.removeCommentsCheckBox_CheckStatusChanged);
             // 
-            // vxnCheckBox4
+            // latestPathCheckBox
             // 
-            this.vxnCheckBox4.AutoValidate = AutoValidate.Disable;
-            this.vxnCheckBox4.CausesValidation = false;
-            resources.ApplyResources(this.vxnCheckBox4, ResourceLoader.LookupString(30431));
-            this.vxnCheckBox4.DisabledColor = Color.DimGray;
-            this.vxnCheckBox4.ForeColor = Color.White;
-            this.vxnCheckBox4.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
-            this.vxnCheckBox4.Name = ResourceLoader.LookupString(30431);
-            this.ToolTipInternetExplorerHistory.SetToolTip(this.vxnCheckBox4, resources.GetString(ResourceLoader.LookupString(30369)));
-            this.vxnCheckBox4.CheckStatusChanged += new EventHandler(this.vxnCheckBox4_CheckStatusChanged);
+            this.latestPathCheckBox.AutoValidate = AutoValidate.Disable;
+            this.latestPathCheckBox.CausesValidation = false;
+            resources.ApplyResources(this.latestPathCheckBox, ResourceLoader.LookupString(30431));
+            this.latestPathCheckBox.DisabledColor = Color.DimGray;
+            this.latestPathCheckBox.ForeColor = Color.White;
+            this.latestPathCheckBox.HighlightColor = Color.FromArgb(EmbeddedData.GetInt(23), EmbeddedData.GetInt(24), 0);
+            this.latestPathCheckBox.Name = ResourceLoader.LookupString(30431);
+            this.toolTip.SetToolTip(this.latestPathCheckBox, resources.GetString(ResourceLoader.LookupString(30369)));
+            this.latestPathCheckBox.CheckStatusChanged += new EventHandler(this.latestPathCheckBox_CheckStatusChanged);
             // 
-            // optionPanel1
+            // cssPanel
             // 
-            this.optionPanel1.BackColor = Color.FromArgb(EmbeddedData.GetInt(36), EmbeddedData.GetInt(36), EmbeddedData.GetInt(37));
-            this.optionPanel1.Controls.Add(this.vxnCheckBox3);
-            this.optionPanel1.Controls.Add(this.ExecuteJSLabel);
-            resources.ApplyResources(this.optionPanel1, ResourceLoader.LookupString(29781));
-            this.optionPanel1.Name = ResourceLoader.LookupString(29781);
+            this.cssPanel.BackColor = Color.FromArgb(EmbeddedData.GetInt(36), EmbeddedData.GetInt(36), EmbeddedData.GetInt(37));
+            this.cssPanel.Controls.Add(this.removeCommentsCheckBox);
+            this.cssPanel.Controls.Add(this.cssLabel);
+            resources.ApplyResources(this.cssPanel, ResourceLoader.LookupString(29781));
+            this.cssPanel.Name = ResourceLoader.LookupString(29781);
             // 
-            // optionPanel2
+            // generalPanel
             // 
-            this.optionPanel2.BackColor = Color.FromArgb(EmbeddedData.GetInt(25), EmbeddedData.GetInt(25), EmbeddedData.GetInt(26));
-            this.optionPanel2.Controls.Add(this.vxnCheckBox2);
-            this.optionPanel2.Controls.Add(this.SaveToolbarConfigChkBtn);
-            this.optionPanel2.Controls.Add(this.vxnCheckBox5);
-            this.optionPanel2.Controls.Add(this.generalLabel);
-            this.optionPanel2.Controls.Add(this.vxnCheckBox4);
-            resources.ApplyResources(this.optionPanel2, ResourceLoader.LookupString(30626));
-            this.optionPanel2.Name = ResourceLoader.LookupString(30626);
+            this.generalPanel.BackColor = Color.FromArgb(EmbeddedData.GetInt(25), EmbeddedData.GetInt(25), EmbeddedData.GetInt(26));
+            this.generalPanel.Controls.Add(this.loadMiniFileCheckBox);
+            this.generalPanel.Controls.Add(this.overwriteCheckBox);
+            this.generalPanel.Controls.Add(this.transparencyCheckBox);
+            this.generalPanel.Controls.Add(this.generalLabel);
+            this.generalPanel.Controls.Add(this.latestPathCheckBox);
+            resources.ApplyResources(this.generalPanel, ResourceLoader.LookupString(30626));
+            this.generalPanel.Name = ResourceLoader.LookupString(30626);
             // 
             // eltavelBanner1
             // 
@@ -574,22 +570,22 @@ namespace Scriptm
             // 
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(EmbeddedData.GetInt(40), EmbeddedData.GetInt(40), EmbeddedData.GetInt(28));
-            this.Controls.Add(this.optionPanel2);
-            this.Controls.Add(this.optionPanel1);
-            this.Controls.Add(this.layoutPanel1);
+            this.Controls.Add(this.generalPanel);
+            this.Controls.Add(this.cssPanel);
+            this.Controls.Add(this.javaScriptPanel);
             this.Controls.Add(this.eltavelBanner1);
-            this.Controls.Add(this.ScriptMToolPanel);
+            this.Controls.Add(this.titlePanel);
             this.DoubleBuffered = true;
             this.Name = ResourceLoader.LookupString(29921);
             resources.ApplyResources(this, ResourceLoader.LookupString(29943));
             this.Load += new EventHandler(this.MenuPanel_Load);
-            this.layoutPanel1.ResumeLayout(false);
-            this.layoutPanel1.PerformLayout();
-            this.ScriptMToolPanel.ResumeLayout(false);
-            this.optionPanel1.ResumeLayout(false);
-            this.optionPanel1.PerformLayout();
-            this.optionPanel2.ResumeLayout(false);
-            this.optionPanel2.PerformLayout();
+            this.javaScriptPanel.ResumeLayout(false);
+            this.javaScriptPanel.PerformLayout();
+            this.titlePanel.ResumeLayout(false);
+            this.cssPanel.ResumeLayout(false);
+            this.cssPanel.PerformLayout();
+            this.generalPanel.ResumeLayout(false);
+            this.generalPanel.PerformLayout();
             this.ResumeLayout(false);
 
         }

@@ -29,14 +29,14 @@ namespace Program.Tests
         }
 
         [Theory]
-        [InlineData("vxnCheckBox7", nameof(Config.ObfuscateJavascript))]
-        [InlineData("vxnCheckBox6", nameof(Config.DisableOptimizations))]
-        [InlineData("vxnCheckBox1", nameof(Config.PreserveAllSemicolons))]
-        [InlineData("vxnCheckBox3", nameof(Config.RemoveComments))]
-        [InlineData("vxnCheckBox4", nameof(Config.LatestPath))]
-        [InlineData("vxnCheckBox2", nameof(Config.LoadMiniFile))]
-        [InlineData("vxnCheckBox5", nameof(Config.TransparencyEffect))]
-        [InlineData("SaveToolbarConfigChkBtn", nameof(Config.Overwrite))]
+        [InlineData("obfuscateCheckBox", nameof(Config.ObfuscateJavascript))]
+        [InlineData("disableOptimizationsCheckBox", nameof(Config.DisableOptimizations))]
+        [InlineData("preserveSemicolonsCheckBox", nameof(Config.PreserveAllSemicolons))]
+        [InlineData("removeCommentsCheckBox", nameof(Config.RemoveComments))]
+        [InlineData("latestPathCheckBox", nameof(Config.LatestPath))]
+        [InlineData("loadMiniFileCheckBox", nameof(Config.LoadMiniFile))]
+        [InlineData("transparencyCheckBox", nameof(Config.TransparencyEffect))]
+        [InlineData("overwriteCheckBox", nameof(Config.Overwrite))]
         public void EachCheckBoxWritesItsOption(string box, string option)
         {
             var panel = Run(() => new MenuPanel());
@@ -57,12 +57,12 @@ namespace Program.Tests
             Run(() => Get<KryptonNavigator>(form, "navigator").SelectedIndex = 1);
             Assert.DoesNotContain("total", EditorTests.RunEditor(form, "radioCompressJavaScript", EditorTests.Script));
             Raise(Get<VXNImageButton>(form, "imageButtonMenu"), "OnClick", EventArgs.Empty);
-            WaitFor(() => Get<VXNCheckBox>(panel, "vxnCheckBox7").Checked);
+            WaitFor(() => Get<VXNCheckBox>(panel, "obfuscateCheckBox").Checked);
 
-            Run(() => Get<VXNCheckBox>(panel, "vxnCheckBox7").Checked = false);
+            Run(() => Get<VXNCheckBox>(panel, "obfuscateCheckBox").Checked = false);
             WaitFor(() => Get<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(form, "resultTextBox").Text.Contains("total"));
 
-            Run(() => Get<VXNCheckBox>(panel, "vxnCheckBox5").Checked = true);
+            Run(() => Get<VXNCheckBox>(panel, "transparencyCheckBox").Checked = true);
             Assert.Equal(0.95, Run(() => form.Opacity), 2);
             Close(form);
         }
