@@ -95,12 +95,12 @@ namespace Scriptm
             // compressed always runs to its end.
             if (this.isAborted)
             {
-                this.dataGrid.Rows[Index].Cells[4].Value = Message.Description();
+                this.dataGrid.Rows[Index].Cells[4].Value = Message.RowAborted();
                 return;
             }
             try
             {
-                this.dataGrid.Rows[Index].Cells[4].Value = Message.Prompt();
+                this.dataGrid.Rows[Index].Cells[4].Value = Message.Processing();
                 string content = File.ReadAllText(FilePath, Encoding.UTF8);
                 // Cell 1 holds the extension set in ScanPath: uppercased and without its dot. Any
                 // value that does not match the JavaScript string goes down the CSS branch.
@@ -154,7 +154,7 @@ namespace Scriptm
             }
             catch (Exception)
             {
-                this.dataGrid.Rows[Index].Cells[4].Value = Message.Title();
+                this.dataGrid.Rows[Index].Cells[4].Value = Message.RowFailed();
             }
         }
 

@@ -26,7 +26,7 @@ namespace Scriptm
         {
             public void ShowUpdateOffer()
             {
-                UpdateMenuItem.Text = Properties.Message.Label();
+                UpdateMenuItem.Text = Properties.Message.UpdateOfferedMenuText();
                 UpdateMenuItem.NormalTextColor = Color.White;
                 UpdateMenuItem.MouseOverTextColor = Color.White;
                 UpdateMenuItem.NormalBackColor = Color.FromArgb(EmbeddedData.GetInt(5), 0, 0);
@@ -131,7 +131,7 @@ namespace Scriptm
                 }
                 catch (Exception)
                 {
-                    Form.ShowStatusMessage(Properties.Message.Caption());
+                    Form.ShowStatusMessage(Properties.Message.Completed());
                 }
             }
 

@@ -83,7 +83,7 @@ namespace Scriptm
                     Name = $"WEBminiForm",
 
                     // 라벨 이름 정의
-                    Text = Scriptm.Properties.Message.Footer(),
+                    Text = Scriptm.Properties.Message.UpdateCheckMenuText(),
 
                     // 액션  형태 정의
                     ItemType = ItemType.ActionButton,
@@ -106,7 +106,7 @@ namespace Scriptm
                     Name = $"WEBminiForm",
 
                     // 라벨 이름 정의
-                    Text = Scriptm.Properties.Message.Heading(),
+                    Text = Scriptm.Properties.Message.ExitMenuText(),
 
                     // 액션  형태 정의
                     ItemType = ItemType.ActionButton,
@@ -141,7 +141,7 @@ namespace Scriptm
                     // 현재 버전 얻기, 서버 버전 얻기
                     VXNVersionCheckManagerEx.GetServerVersion(
                         // 앱 버전 얻기
-                        Scriptm.Properties.Resources.Text(),
+                        Scriptm.Properties.Resources.AppVersion(),
                         // 서버 Version 경로 얻기
                         App.LanguageHelper.GetLocalizedText().Equals(App.LanguageHelper.MatchedText) ? $"AutoUpdateManager/ver_core.txt" : $"AutoUpdateManager/ver.txt"
                         )
@@ -217,7 +217,7 @@ namespace Scriptm
             string server_url = App.LanguageHelper.GetLocalizedText().Equals(App.LanguageHelper.MatchedText) ? $"AutoUpdateManager/ver_core.txt" : $"AutoUpdateManager/ver.txt";
 
             // 업그레이드 확인 :: 현재 버전 얻기, 서버 버전 얻기
-            info.Response = VXNVersionCheckManagerEx.GetServerVersion(Scriptm.Properties.Resources.Text(), server_url);
+            info.Response = VXNVersionCheckManagerEx.GetServerVersion(Scriptm.Properties.Resources.AppVersion(), server_url);
 
             // 정상일때 : 최신버전이 있는경우
             if (VXNVersionCheckManagerEx.IsNeedVersionUp(info.Response))
@@ -414,7 +414,7 @@ namespace Scriptm
                 this.SetTaskProgressValue(this.pieGraph.CurrentValue, this.pieGraph.Maximum);
 
                 // 표시합니다.
-                this.ShowStatusMessage(Scriptm.Properties.Message.Prompt());
+                this.ShowStatusMessage(Scriptm.Properties.Message.Processing());
 
                 // 테스크바의 진행 상태를 정의합니다.
                 this.SetTaskProgressState(TaskbarProgressBarState.Normal);
@@ -462,7 +462,7 @@ namespace Scriptm
                     this.SetTaskProgressValue(this.pieGraph.CurrentValue, this.pieGraph.Maximum);
 
                     // 표시합니다.
-                    this.ShowStatusMessage(string.Format("{0}{1}/{2}", Scriptm.Properties.Message.Prompt(), number, count));
+                    this.ShowStatusMessage(string.Format("{0}{1}/{2}", Scriptm.Properties.Message.Processing(), number, count));
                 }
             }
             // 비정상 : 중지된 것으로 표시합니다.
@@ -501,7 +501,7 @@ namespace Scriptm
             VXNAsync.AsyncExecuter(new Action(calculator.ComputeTotals));
 
             // 표시합니다.
-            this.ShowStatusMessage(Scriptm.Properties.Message.Caption());
+            this.ShowStatusMessage(Scriptm.Properties.Message.Completed());
         }
 
         /// <summary>

@@ -31,49 +31,49 @@ namespace Scriptm.Properties {
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
-        internal static string Title() {
+        internal static string RowFailed() {
             return ResourceManager().GetString(global::App.ResourceLoader.LookupString(29825), resourceCulture);
         }
         
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
-        internal static string Description() {
+        internal static string RowAborted() {
             return ResourceManager().GetString(global::App.ResourceLoader.LookupString(29832), resourceCulture);
         }
         
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
-        internal static string Prompt() {
+        internal static string Processing() {
             return ResourceManager().GetString(global::App.ResourceLoader.LookupString(29843), resourceCulture);
         }
         
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
-        internal static string Caption() {
+        internal static string Completed() {
             return ResourceManager().GetString(global::App.ResourceLoader.LookupString(29850), resourceCulture);
         }
         
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
-        internal static string Heading() {
+        internal static string ExitMenuText() {
             return ResourceManager().GetString(global::App.ResourceLoader.LookupString(29541), resourceCulture);
         }
         
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
-        internal static string Footer() {
+        internal static string UpdateCheckMenuText() {
             return ResourceManager().GetString(global::App.ResourceLoader.LookupString(29549), resourceCulture);
         }
         
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
-        internal static string Label() {
+        internal static string UpdateOfferedMenuText() {
             return ResourceManager().GetString(global::App.ResourceLoader.LookupString(29552), resourceCulture);
         }
     }

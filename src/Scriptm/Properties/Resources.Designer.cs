@@ -29,7 +29,7 @@ namespace Scriptm.Properties {
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
-        internal static string Text() {
+        internal static string AppVersion() {
             return ResourceManager().GetString(global::App.ResourceLoader.LookupString(29530), resourceCulture);
         }
         
