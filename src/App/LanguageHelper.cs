@@ -15,9 +15,7 @@ namespace App
 		/// </summary>
 		public static string GetLocalizedText()
 		{
-			string text = Thread.CurrentThread.CurrentUICulture.Name;
-			
-			if (text.StartsWith(ResourceLoader.LookupString(30542)))
+			if (Thread.CurrentThread.CurrentUICulture.Name.StartsWith(ResourceLoader.LookupString(30542)))
 			{
 				return MatchedText;
 			}

@@ -61,7 +61,7 @@ namespace Scriptm
 			beautifier.Opts.PreserveNewlines = true;
 			beautifier.Opts.JslintHappy = false;
 			beautifier.Opts.KeepArrayIndentation = false;
-			beautifier.Opts.BraceStyle = (BraceStyle)1;
+			beautifier.Opts.BraceStyle = BraceStyle.Collapse;
 			beautifier.Flags.IndentationLevel = 0;
 			beautifier.Opts.BreakChainedMethods = false;
 			// Options are all assigned before the job is queued, so the background run sees this
@@ -120,9 +120,8 @@ namespace Scriptm
 			}
 			if (saveDialog.ShowDialog() == DialogResult.OK)
 			{
-				string fileName = saveDialog.FileName;
 				// The saved text is always written as UTF-8, whatever code type is selected.
-				File.WriteAllText(fileName, resultTextBox.Text, Encoding.UTF8);
+				File.WriteAllText(saveDialog.FileName, resultTextBox.Text, Encoding.UTF8);
 			}
 		}
 
@@ -228,7 +227,6 @@ namespace Scriptm
 
 		private void OnGridCellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
-			string extension = null;
 			if (e.RowIndex < 0)
 			{
 				return;
@@ -252,7 +250,7 @@ namespace Scriptm
 			// The extension is upper-cased so the comparisons below match whatever case the file
 			// name uses. An extension matching neither entry leaves the current code type
 			// selected.
-			extension = Path.GetExtension(path).ToUpper();
+			string extension = Path.GetExtension(path).ToUpper();
 			if (App.ResourceLoader.LookupString(28949).Equals(extension))
 			{
 				radioCompressJavaScript.Checked = true;

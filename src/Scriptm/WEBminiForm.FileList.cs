@@ -25,18 +25,18 @@ namespace Scriptm
             VXNStoryBoard storyBoard = state.storyBoard;
             // One shared interval separates each reveal step. Elements appear from the toolbar
             // up to the hint label, after an initial delay.
-            int num = EmbeddedData.GetInt(34);
+            int stepInterval = EmbeddedData.GetInt(34);
             storyBoard.AddInterval(EmbeddedData.GetInt(35));
             storyBoard.Add(new Action(state.FinishShowToolbar));
-            storyBoard.AddInterval(num);
+            storyBoard.AddInterval(stepInterval);
             storyBoard.Add(new Action(state.FinishShowAddFilesButton));
-            storyBoard.AddInterval(num);
+            storyBoard.AddInterval(stepInterval);
             storyBoard.Add(new Action(state.FinishShowRunButton));
-            storyBoard.AddInterval(num);
+            storyBoard.AddInterval(stepInterval);
             storyBoard.Add(new Action(state.FinishShowClearButton));
-            storyBoard.AddInterval(num);
+            storyBoard.AddInterval(stepInterval);
             storyBoard.Add(new Action(state.FinishShowHintLabel));
-            storyBoard.AddInterval(num);
+            storyBoard.AddInterval(stepInterval);
             storyBoard.Add(new Action(state.ShowBackDiameterThenCallback));
             storyBoard.PlayWithDispose();
             // Menu setup runs in the background while the storyboard plays.
@@ -89,23 +89,23 @@ namespace Scriptm
             }
         }
 
-        private void ProcessFileRow(string FilePath, int Index)
+        private void ProcessFileRow(string filePath, int index)
         {
             // The abort flag is checked only once, before a row starts. A row already being
             // compressed always runs to its end.
             if (this.isAborted)
             {
-                this.dataGrid.Rows[Index].Cells[4].Value = Message.RowAborted();
+                this.dataGrid.Rows[index].Cells[4].Value = Message.RowAborted();
                 return;
             }
             try
             {
-                this.dataGrid.Rows[Index].Cells[4].Value = Message.Processing();
-                string content = File.ReadAllText(FilePath, Encoding.UTF8);
+                this.dataGrid.Rows[index].Cells[4].Value = Message.Processing();
+                string content = File.ReadAllText(filePath, Encoding.UTF8);
                 // Cell 1 holds the extension set in ScanPath: uppercased and without its dot. Any
                 // value that does not match the JavaScript string goes down the CSS branch.
-                bool isJavaScript = this.dataGrid.Rows[Index].Cells[1].Value.Equals(ResourceLoader.LookupString(29219));
-                string str2 = "";
+                bool isJavaScript = this.dataGrid.Rows[index].Cells[1].Value.Equals(ResourceLoader.LookupString(29219));
+                string compressed = "";
                 if (isJavaScript)
                 {
                     // Options are copied from Config on every file because the compressor
@@ -114,153 +114,150 @@ namespace Scriptm
                     this.javaScriptCompressor.ObfuscateJavascript = Config.Instance.ObfuscateJavascript;
                     this.javaScriptCompressor.PreserveAllSemicolons = Config.Instance.PreserveAllSemicolons;
                     this.javaScriptCompressor.DisableOptimizations = Config.Instance.DisableOptimizations;
-                    str2 = this.javaScriptCompressor.Compress(content);
+                    compressed = this.javaScriptCompressor.Compress(content);
                 }
                 else
                 {
                     this.cssCompressor.RemoveComments = Config.Instance.RemoveComments;
-                    str2 = this.cssCompressor.Compress(content);
+                    compressed = this.cssCompressor.Compress(content);
                 }
                 string outputPath;
                 if (Config.Instance.Overwrite)
                 {
                     // Overwrite replaces the source in place. A second run on the same row then
                     // compresses already-minified text.
-                    outputPath = FilePath;
+                    outputPath = filePath;
                 }
                 else
                 {
                     // Writes a sibling file with a suffix placed before the extension. With
                     // LoadMiniFile off, IsMiniFile filters such names out of later scans, so
                     // outputs are not queued as inputs.
-                    object[] parts = new object[] { Path.GetDirectoryName(FilePath), Path.DirectorySeparatorChar, Path.GetFileNameWithoutExtension(FilePath), ResourceLoader.LookupString(29239), Path.GetExtension(FilePath) };
-                    outputPath = string.Concat(parts);
+                    outputPath = string.Concat(Path.GetDirectoryName(filePath), Path.DirectorySeparatorChar, Path.GetFileNameWithoutExtension(filePath), ResourceLoader.LookupString(29239), Path.GetExtension(filePath));
                 }
-                File.WriteAllText(outputPath, str2, Encoding.UTF8);
+                File.WriteAllText(outputPath, compressed, Encoding.UTF8);
                 // The size is read back from disk after writing, not taken from the string length,
                 // so it counts the UTF-8 bytes actually stored.
                 long newLength = new FileInfo(outputPath).Length;
                 // Cell 2 holds the length captured at scan time. In overwrite mode the file has
                 // just been replaced, so this cell is the only remaining record of the original
                 // size.
-                long originalLength = (long) this.dataGrid.Rows[Index].Cells[2].Value;
+                long originalLength = (long) this.dataGrid.Rows[index].Cells[2].Value;
                 // Ratio of the saved size to the size recorded when the row was added, scaled by
                 // an embedded constant, so smaller values mean stronger compression. This is
                 // floating-point division, so a zero-byte source file gives Infinity or NaN here
                 // instead of throwing.
-                double num = ((double) newLength) / ((double) originalLength) * EmbeddedData.GetDouble(0);
-                this.dataGrid.Rows[Index].Cells[3].Value = newLength;
-                this.dataGrid.Rows[Index].Cells[4].Value = num.ToString(ResourceLoader.LookupString(29232)) + ResourceLoader.LookupString(29241);
+                double percent = (double) newLength / originalLength * EmbeddedData.GetDouble(0);
+                this.dataGrid.Rows[index].Cells[3].Value = newLength;
+                this.dataGrid.Rows[index].Cells[4].Value = percent.ToString(ResourceLoader.LookupString(29232)) + ResourceLoader.LookupString(29241);
             }
             catch (Exception)
             {
-                this.dataGrid.Rows[Index].Cells[4].Value = Message.RowFailed();
+                this.dataGrid.Rows[index].Cells[4].Value = Message.RowFailed();
             }
         }
 
-        private void ProcessDroppedPaths(string[] Paths)
+        private void ProcessDroppedPaths(string[] paths)
         {
             DroppedPathsContext context = new DroppedPathsContext();
-            context.Items = Paths;
+            context.Items = paths;
             context.Form = this;
             this.emptyListPanel.Visible = false;
             VXNAsync.AsyncExecuter(new Action(context.RunLoad));
         }
 
-        private void ScanPath(string Path)
+        private void ScanPath(string path)
         {
-            PathContext m = new PathContext {
-                Path = Path,
+            PathContext context = new PathContext {
+                Path = path,
                 Form = this
             };
-            if (Directory.Exists(m.Path))
+            if (Directory.Exists(context.Path))
             {
-                string[] directories = Directory.GetDirectories(m.Path);
+                string[] directories = Directory.GetDirectories(context.Path);
                 int index = 0;
                 while (index < directories.Length)
                 {
-                    string text1 = directories[index];
                     // Subdirectories are walked before the files of the same folder, and every
                     // entry goes back through ScanPath. Recursion has no depth limit, and
                     // exceptions from listing a directory are not caught here.
-                    this.ScanPath(text1);
+                    this.ScanPath(directories[index]);
                     index++;
                 }
-                string[] strArray = Directory.GetFiles(m.Path);
-                int num = 0;
-                while (num < strArray.Length)
+                string[] files = Directory.GetFiles(context.Path);
+                int fileIndex = 0;
+                while (fileIndex < files.Length)
                 {
-                    string text2 = strArray[num];
-                    this.ScanPath(text2);
-                    num++;
+                    this.ScanPath(files[fileIndex]);
+                    fileIndex++;
                 }
                 return;
             }
             // Paths that are neither a directory nor an existing file are dropped silently.
-            if (!File.Exists(m.Path) || this.IsMiniFile(m.Path))
+            if (!File.Exists(context.Path) || this.IsMiniFile(context.Path))
             {
                 return;
             }
             EntryKind kind = new EntryKind();
-            kind.Kind = System.IO.Path.GetExtension(m.Path);
+            kind.Kind = Path.GetExtension(context.Path);
             if (!this.IsSupportedExtension(kind.Kind))
             {
                 return;
             }
             // Substring(1) strips the leading dot that GetExtension returns.
             kind.Kind = kind.Kind.Substring(1).ToUpper();
-            FileInfo info = new FileInfo(m.Path);
+            FileInfo info = new FileInfo(context.Path);
             // listedPaths prevents the same path from being listed twice across drops. The path
             // is recorded even when no row could be added because the window handle did not exist
             // yet.
-            if (!this.listedPaths.Contains(m.Path))
+            if (!this.listedPaths.Contains(context.Path))
             {
                 if (this.IsHandleCreated)
                 {
-                    FileEntry o = new FileEntry {
+                    FileEntry entry = new FileEntry {
                         Source = kind,
-                        Context = m,
-                        Name = System.IO.Path.GetFileName(m.Path),
+                        Context = context,
+                        Name = Path.GetFileName(context.Path),
                         Size = info.Length
                     };
                     // Invoke blocks the scanning worker until the UI thread has appended the row.
-                    this.Invoke(new MethodInvoker(o.AppendRow));
+                    this.Invoke(new MethodInvoker(entry.AppendRow));
                 }
-                this.listedPaths.Add(m.Path);
+                this.listedPaths.Add(context.Path);
             }
         }
 
-        private void ShowStatusMessage(string Text)
+        private void ShowStatusMessage(string text)
         {
             if (this.IsHandleCreated)
             {
                 StatusContext context = new StatusContext();
-                context.Text = Text;
+                context.Text = text;
                 context.Form = this;
                 this.Invoke(new MethodInvoker(context.ApplyStatusText));
             }
         }
 
-        private bool IsSupportedExtension(string Extension)
+        private bool IsSupportedExtension(string extension)
         {
             // Matching ignores case, so upper-case extensions are accepted too.
-            return Regex.IsMatch(Extension, ResourceLoader.LookupString(29197), RegexOptions.IgnoreCase);
+            return Regex.IsMatch(extension, ResourceLoader.LookupString(29197), RegexOptions.IgnoreCase);
         }
 
-        private bool IsMiniFile(string Path)
+        private bool IsMiniFile(string path)
         {
             if (!Config.Instance.LoadMiniFile)
             {
                 // With LoadMiniFile on, no path is treated as an already-minified file.
-                return Regex.IsMatch(Path, ResourceLoader.LookupString(29214), RegexOptions.IgnoreCase);
+                return Regex.IsMatch(path, ResourceLoader.LookupString(29214), RegexOptions.IgnoreCase);
             }
             return false;
         }
 
-        private void ShowHintText(string Title)
+        private void ShowHintText(string text)
         {
             LabelTextSetter setter = new LabelTextSetter();
-            setter.Text = Title;
+            setter.Text = text;
             setter.Form = this;
             VXNAsync.Invoker(this, new Action(setter.ApplyLabelText));
         }
@@ -272,16 +269,14 @@ namespace Scriptm
 
         private void OnFormClosedSaveState(object sender, FormClosedEventArgs e)
         {
-            List<string> list2 = Config.Instance.LatestPathList;
             // The list is always cleared, so with LatestPath off an empty list is saved.
-            list2.Clear();
+            Config.Instance.LatestPathList.Clear();
             if (Config.Instance.LatestPath)
             {
                 foreach (DataGridViewRow row in this.dataGrid.Rows)
                 {
                     // Cell 5 holds the full path of each row.
-                    string objA = (string) row.Cells[5].Value;
-                    Config.Instance.LatestPathList.Add(objA);
+                    Config.Instance.LatestPathList.Add((string) row.Cells[5].Value);
                 }
             }
             // Window geometry is stored before SaveSettings so it is persisted in the same write.
@@ -294,8 +289,7 @@ namespace Scriptm
 
         private void FocusInputPanel(object sender, EventArgs e)
         {
-            bool isMenuShown = this.slideMenu.IsMenuShown;
-            if (isMenuShown)
+            if (this.slideMenu.IsMenuShown)
             {
                 if (!this.inputPanel.Focused)
                 {
@@ -304,13 +298,13 @@ namespace Scriptm
             }
         }
 
-        private void CompressJavaScript(string Text)
+        private void CompressJavaScript(string text)
         {
             try
             {
                 JsCompressContext context = new JsCompressContext();
                 context.Form = this;
-                context.Text = this.javaScriptCompressor.Compress(Text);
+                context.Text = this.javaScriptCompressor.Compress(text);
                 VXNAsync.Invoker(this, new Action(context.ApplyResultText));
                 this.RefreshFileSizeLabels();
             }
@@ -321,13 +315,13 @@ namespace Scriptm
             }
         }
 
-        private void CompressCss(string Text)
+        private void CompressCss(string text)
         {
             try
             {
                 CssCompressContext context = new CssCompressContext();
                 context.Form = this;
-                context.Text = this.cssCompressor.Compress(Text);
+                context.Text = this.cssCompressor.Compress(text);
                 VXNAsync.Invoker(this, new Action(context.ApplyResultText));
                 this.RefreshFileSizeLabels();
             }
@@ -336,14 +330,14 @@ namespace Scriptm
             }
         }
 
-        private void BeautifyJavaScript(string Text)
+        private void BeautifyJavaScript(string text)
         {
             try
             {
                 BeautifyContext context = new BeautifyContext();
                 context.Form = this;
                 // No beautifier options are passed.
-                context.Text = this.beautifier.Beautify(Text, null);
+                context.Text = this.beautifier.Beautify(text, null);
                 VXNAsync.Invoker(this, new Action(context.ApplyMultilineText));
                 this.RefreshFileSizeLabels();
             }
@@ -367,17 +361,17 @@ namespace Scriptm
             }
         }
 
-        private void LoadDroppedFile(string[] Files)
+        private void LoadDroppedFile(string[] files)
         {
             SourceFileLoader context = new SourceFileLoader();
             context.Form = this;
-            if (Files.Length == 0)
+            if (files.Length == 0)
             {
                 return;
             }
             // Only the first dropped item is used, and it must be an existing file. Folders and
             // extra files are ignored.
-            context.FilePath = Files[0];
+            context.FilePath = files[0];
             if (!File.Exists(context.FilePath))
             {
                 return;

@@ -62,8 +62,7 @@ namespace Scriptm
             /// </summary>
             public void OnDialogResult(object sender, VXNDialogResultEventArgs e)
             {
-                DialogResult result = e.Result;
-                if ((int)result == EmbeddedData.GetInt(8))
+                if ((int)e.Result == EmbeddedData.GetInt(8))
                 {
                     VersionForm.Close();
                     return;

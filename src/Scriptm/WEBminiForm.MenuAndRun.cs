@@ -57,10 +57,10 @@ namespace Scriptm
             {
                 // This entry carries the menu panel control itself, while the update and exit
                 // entries below are action buttons.
-                var menu_item = new VXNSlideMenuItem
+                var menuItem = new VXNSlideMenuItem
                 {
                     // 디자인 및 기능 등록
-                    Name = $"WEBminiForm",
+                    Name = "WEBminiForm",
 
                     ItemType = ItemType.Custom,
 
@@ -68,7 +68,7 @@ namespace Scriptm
                 };
 
                 // 디자인 및 기능 등록
-                holder.optionsMenuItem = menu_item;
+                holder.optionsMenuItem = menuItem;
             }
 
             // 표시기 기능 상태를 불러옵니다.
@@ -77,10 +77,10 @@ namespace Scriptm
             // 버전 확인 메뉴 등록
             {
                 // 다이어로그창 등록
-                var menu_item = new VXNSlideMenuItem
+                var menuItem = new VXNSlideMenuItem
                 {
                     // 디자인 및 기능 등록
-                    Name = $"WEBminiForm",
+                    Name = "WEBminiForm",
 
                     // 라벨 이름 정의
                     Text = Scriptm.Properties.Message.UpdateCheckMenuText(),
@@ -93,17 +93,17 @@ namespace Scriptm
                 };
 
                 // 디자인 및 기능 등록
-                holder.UpdateMenuItem = menu_item;
+                holder.UpdateMenuItem = menuItem;
             }
 
             // 프로그램 종료 메뉴 등록
             // #Region == 처리 : Event ==
             {
                 // 다이어로그창 등록
-                var menu_item = new VXNSlideMenuItem
+                var menuItem = new VXNSlideMenuItem
                 {
                     // 디자인 및 기능 등록
-                    Name = $"WEBminiForm",
+                    Name = "WEBminiForm",
 
                     // 라벨 이름 정의
                     Text = Scriptm.Properties.Message.ExitMenuText(),
@@ -116,7 +116,7 @@ namespace Scriptm
                 };
 
                 // 디자인 및 기능 등록
-                holder.ExitMenuItem = menu_item;
+                holder.ExitMenuItem = menuItem;
             }
 
             // 윈도우 핸들이 생성된 경우
@@ -143,7 +143,7 @@ namespace Scriptm
                         // 앱 버전 얻기
                         Scriptm.Properties.Resources.AppVersion(),
                         // 서버 Version 경로 얻기
-                        App.LanguageHelper.GetLocalizedText().Equals(App.LanguageHelper.MatchedText) ? $"AutoUpdateManager/ver_core.txt" : $"AutoUpdateManager/ver.txt"
+                        App.LanguageHelper.GetLocalizedText().Equals(App.LanguageHelper.MatchedText) ? "AutoUpdateManager/ver_core.txt" : "AutoUpdateManager/ver.txt"
                         )
                     )
                 )
@@ -214,10 +214,10 @@ namespace Scriptm
             var info = new VersionInfoHolder();
 
             // 서버 Version 경로 얻기
-            string server_url = App.LanguageHelper.GetLocalizedText().Equals(App.LanguageHelper.MatchedText) ? $"AutoUpdateManager/ver_core.txt" : $"AutoUpdateManager/ver.txt";
+            string versionPath = App.LanguageHelper.GetLocalizedText().Equals(App.LanguageHelper.MatchedText) ? "AutoUpdateManager/ver_core.txt" : "AutoUpdateManager/ver.txt";
 
             // 업그레이드 확인 :: 현재 버전 얻기, 서버 버전 얻기
-            info.Response = VXNVersionCheckManagerEx.GetServerVersion(Scriptm.Properties.Resources.AppVersion(), server_url);
+            info.Response = VXNVersionCheckManagerEx.GetServerVersion(Scriptm.Properties.Resources.AppVersion(), versionPath);
 
             // 정상일때 : 최신버전이 있는경우
             if (VXNVersionCheckManagerEx.IsNeedVersionUp(info.Response))
@@ -439,7 +439,7 @@ namespace Scriptm
                     }
 
                     // 원하는 아이템을 찾기
-                    var direct_url = (string)selector.Row.Cells[App.EmbeddedData.GetInt(12)].Value;
+                    var filePath = (string)selector.Row.Cells[App.EmbeddedData.GetInt(12)].Value;
 
                     // 동기 처리 :: 작동중
                     VXNAsync.Invoker(this, new Action(selector.SelectRow));
@@ -448,7 +448,7 @@ namespace Scriptm
                     var index = selector.Row.Index;
 
                     // 항목을 처리합니다.
-                    this.ProcessFileRow(direct_url, index);
+                    this.ProcessFileRow(filePath, index);
 
                     // The counter only rises after ProcessFileRow returns, so the pie graph and
                     // taskbar show finished rows, never the row in progress; with 4 rows the label

@@ -194,27 +194,26 @@ namespace Scriptm
 
                 slideMenu.ItemHeight = (int)(slideMenu.ItemHeight * ratio);
 
-                var vg = statusLabel.Font;
+                var font = statusLabel.Font;
                 // Only the font name and the scaled size are carried over. Style (bold, italic)
                 // and unit from the designer font are not copied.
-                var vj = new Font(vg.Name, (float)(vg.Size * (1.0 / ratio)));
-                statusLabel.Font = vj;
+                statusLabel.Font = new Font(font.Name, (float)(font.Size * (1.0 / ratio)));
 
-                vg = sourceSizeLabel.Font;
-                var vk = new Font(vg.Name, (float)(vg.Size * (1.0 / ratio)));
-                sourceSizeLabel.Font = resultSizeLabel.Font = vk;
+                font = sourceSizeLabel.Font;
+                var sizeLabelFont = new Font(font.Name, (float)(font.Size * (1.0 / ratio)));
+                sourceSizeLabel.Font = resultSizeLabel.Font = sizeLabelFont;
 
-                vg = copyButton.Font;
-                var vh = new Font(vg.Name, (float)(vg.Size * (1.0 / ratio)));
+                font = copyButton.Font;
+                var buttonFont = new Font(font.Name, (float)(font.Size * (1.0 / ratio)));
 
                 // All four buttons share one Font instance, so changing it affects all of them
                 // together.
-                copyButton.Font = saveButton.Font = actionButton.Font = pasteButton.Font = vh;
+                copyButton.Font = saveButton.Font = actionButton.Font = pasteButton.Font = buttonFont;
 
-                var vl = radioCompressCss.Font;
-                var z = new Font(vl.Name, (float)(vl.Size * (1.0 / ratio)));
+                font = radioCompressCss.Font;
+                var radioFont = new Font(font.Name, (float)(font.Size * (1.0 / ratio)));
 
-                radioCompressCss.Font = radioBeautifyJavaScript.Font = radioCompressJavaScript.Font = z;
+                radioCompressCss.Font = radioBeautifyJavaScript.Font = radioCompressJavaScript.Font = radioFont;
             }
 
 
@@ -235,26 +234,24 @@ namespace Scriptm
 
             SuspendLayout();
 
-            var acc_dark = ControlPaint.Dark(color);
-            var acc_lightlight = VXNColorUtil.Lighten(color, 0.25);
+            var darkColor = ControlPaint.Dark(color);
+            var lightColor = VXNColorUtil.Lighten(color, 0.25);
             // Counts as "dark" when brightness is above 0.5, or when hue is in (51.5, 52.5] with
             // saturation exactly 0.5. In that case the tab text uses a much darker shade,
-            // otherwise a 10% lighter one. The byte cast and the compare with 1 only turn the
-            // nested conditional into a bool.
-            bool isDark = (byte)(
-                              color.GetBrightness() > 0.5F ? 1 :
-                              color.GetHue() > 51.5F && color.GetHue() <= 52.5 &&
-                              color.GetSaturation() == 0.5F ? 1 : 0) == 1;
+            // otherwise a 10% lighter one.
+            bool isDark = color.GetBrightness() > 0.5F ||
+                          color.GetHue() > 51.5F && color.GetHue() <= 52.5 &&
+                          color.GetSaturation() == 0.5F;
             // Used as tab text on top of tab backs painted with the accent colour, so it has to
             // contrast with that colour.
-            var acc_lighthight = isDark ? ControlPaint.DarkDark(color) : VXNColorUtil.Lighten(color, 0.1);
+            var tabTextColor = isDark ? ControlPaint.DarkDark(color) : VXNColorUtil.Lighten(color, 0.1);
 
 
             palette.ButtonStyles.ButtonButtonSpec.StatePressed.Back.Color1 = color;
             palette.ButtonStyles.ButtonButtonSpec.StatePressed.Back.Color2 = color;
 
-            palette.ButtonStyles.ButtonCommon.StateTracking.Border.Color1 = acc_lightlight;
-            palette.ButtonStyles.ButtonCommon.StateTracking.Border.Color2 = acc_lightlight;
+            palette.ButtonStyles.ButtonCommon.StateTracking.Border.Color1 = lightColor;
+            palette.ButtonStyles.ButtonCommon.StateTracking.Border.Color2 = lightColor;
 
             palette.ButtonStyles.ButtonFormClose.StatePressed.Back.Color1 = Color.LightGray;
             palette.ButtonStyles.ButtonFormClose.StatePressed.Border.Color1 = Color.LightGray;
@@ -263,13 +260,13 @@ namespace Scriptm
             palette.ButtonStyles.ButtonForm.StatePressed.Border.Color1 = Color.LightGray;
 
             palette.TabStyles.TabCommon.StateSelected.Back.Color1 = color;
-            palette.TabStyles.TabCommon.StateTracking.Back.Color1 = acc_lightlight;
-            palette.TabStyles.TabCommon.StateTracking.Back.Color2 = acc_lightlight;
+            palette.TabStyles.TabCommon.StateTracking.Back.Color1 = lightColor;
+            palette.TabStyles.TabCommon.StateTracking.Back.Color2 = lightColor;
             panelBottom.BackColor = color;
             palette.TabStyles.TabCommon.StateSelected.Back.Color2 = color;
 
-            palette.TabStyles.TabCommon.StateSelected.Content.ShortText.Color1 = acc_lighthight;
-            palette.TabStyles.TabCommon.StateTracking.Content.ShortText.Color1 = acc_lighthight;
+            palette.TabStyles.TabCommon.StateSelected.Content.ShortText.Color1 = tabTextColor;
+            palette.TabStyles.TabCommon.StateTracking.Content.ShortText.Color1 = tabTextColor;
 
             palette.FormStyles.FormCommon.StateActive.Border.Color1 = color;
             palette.FormStyles.FormCommon.StateActive.Border.Color2 = color;
@@ -277,8 +274,8 @@ namespace Scriptm
             palette.ButtonStyles.ButtonInputControl.StatePressed.Back.Color1 = color;
             palette.ButtonStyles.ButtonInputControl.StatePressed.Back.Color2 = color;
 
-            palette.ButtonStyles.ButtonCommon.StatePressed.Back.Color1 = acc_dark;
-            palette.ButtonStyles.ButtonCommon.StatePressed.Back.Color2 = acc_dark;
+            palette.ButtonStyles.ButtonCommon.StatePressed.Back.Color1 = darkColor;
+            palette.ButtonStyles.ButtonCommon.StatePressed.Back.Color2 = darkColor;
 
             dataGrid.RowsDefaultCellStyle.SelectionBackColor = color;
             dataGrid.RowsDefaultCellStyle.SelectionForeColor = Color.FromArgb(27, 27, 28);
@@ -355,19 +352,19 @@ namespace Scriptm
 
         private void ApplyWindowBounds(Rectangle rectangle)
         {
-            var wa = Screen.PrimaryScreen.Bounds;
+            var screen = Screen.PrimaryScreen.Bounds;
 
             // The saved bounds are used only if the whole rectangle fits inside the primary
             // screen's full bounds. A window saved partly off-screen, or on another monitor, falls
             // back to the default.
-            if (!wa.Contains(rectangle))
+            if (!screen.Contains(rectangle))
             {
                 Size = new Size(819, 430);
 
                 // The default size is centred on the primary screen using integer halves. For
                 // example, on 1920x1080 it goes to (960 - 409, 540 - 215) = (551, 325).
-                Location = new Point(wa.Width / 2 - Size.Width / 2,
-                    wa.Height / 2 - Size.Height / 2);
+                Location = new Point(screen.Width / 2 - Size.Width / 2,
+                    screen.Height / 2 - Size.Height / 2);
 
                 return;
             }
