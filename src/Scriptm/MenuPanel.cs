@@ -140,10 +140,10 @@ namespace Scriptm
                 // so the headers get smaller as DPI rises. AutoScaleMode is None, so nothing else
                 // scales them.
                 divisor = ((int)g.DpiX + EmbeddedData.GetInt(0)) / EmbeddedData.GetDouble(0);
-                Font font2 = new Font(font.Name, (float)(font.Size * (EmbeddedData.GetDouble(2) / divisor)));
-                this.javaScriptLabel.Font = font2;
-                this.generalLabel.Font = font2;
-                this.cssLabel.Font = font2;
+                Font headerFont = new Font(font.Name, (float)(font.Size * (EmbeddedData.GetDouble(2) / divisor)));
+                this.javaScriptLabel.Font = headerFont;
+                this.generalLabel.Font = headerFont;
+                this.cssLabel.Font = headerFont;
             }
             finally
             {
