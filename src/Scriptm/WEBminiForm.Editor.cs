@@ -143,6 +143,7 @@ namespace Scriptm
 			}
 			pieGraph.LoadingAnimationAbort();
 			runButton.VisibleButton = true;
+			runButton.EnabledButton = true;
 			addFilesButton.EnabledButton = true;
 			if (dataGrid.Rows.Count > 0)
 			{

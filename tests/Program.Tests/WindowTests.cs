@@ -116,6 +116,7 @@ namespace Program.Tests
 
             Run(() => navigator.SelectedIndex = 0);
             Assert.True(run.VisibleButton);
+            Assert.True(run.EnabledButton);
             Assert.False(clear.EnabledButton);
 
             Run(() => navigator.SelectedIndex = 1);
