@@ -48,7 +48,7 @@ namespace VXNFramework.Controls.FormBasis.VersionCheck
                 string root = ConfigurationManager.AppSettings["UpdateServer"] ?? "update-server/";
                 if (!Uri.TryCreate(root, UriKind.Absolute, out Uri uri))
                 {
-                    uri = new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, root));
+                    uri = new Uri(Path.Combine(Path.GetDirectoryName(typeof(VXNVersionCheckManagerEx).Assembly.Location), root));
                 }
                 using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
                 {
