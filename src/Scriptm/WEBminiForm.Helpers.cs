@@ -220,6 +220,7 @@ namespace Scriptm
                 {
                     Form.runButton.Enabled = true;
                     Form.clearButton.Enabled = true;
+                    Form.clearButton.EnabledButton = true;
                     if (Form.dataGrid.Rows.Count == 1)
                     {
                         Form.ShowHintText(Form.dataGrid.RowCount + ResourceLoader.LookupString(29023));

@@ -119,6 +119,15 @@ namespace Program.Tests
             Assert.True(run.EnabledButton);
             Assert.False(clear.EnabledButton);
 
+            // Rows listed afterwards, as the add-files dialog lists them, give the clear button back.
+            string file = Path.Combine(FreshOptionsFolder(), "second.29197");
+            File.WriteAllText(file, "a();");
+            Run(() => Call(form, "ProcessDroppedPaths", (object)new[] { file }));
+            WaitFor(() => Get<Label>(form, "labelHint").Text.EndsWith("29023"));
+            Assert.True(clear.EnabledButton);
+            Raise(clear, "OnClick", EventArgs.Empty);
+            Assert.Equal(0, Run(() => Get<DataTable>(form, "dataTable").Rows.Count));
+
             Run(() => navigator.SelectedIndex = 1);
             Run(() => Get<DataTable>(form, "dataTable").Rows.Add("a.js", 10L, DBNull.Value, "", "a.js", ""));
             Run(() => navigator.SelectedIndex = 0);
